@@ -1,0 +1,328 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Management;
+using System.IO;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Resources;
+
+namespace TorraZo
+{
+    public partial class FormDB : Form
+    {       
+        #region Funzioni Generali
+        private void AssegnaDirectoryDefault()
+        {
+            // The project folder sits under fixPath. CreateDirectory does nothing when the folder
+            // already exists.
+            DefaultDir = PercorsiFileStringhe.fixPath + "\\ProjectsDB\\";
+            Directory.CreateDirectory(DefaultDir);
+            // Relative file paths resolve against this folder from now on.
+            Environment.CurrentDirectory = DefaultDir;  //Directory attiva, utilizzato da tutti i metodi
+           
+
+        }
+
+        private void CaricaComboUnitaDiMisura()
+        {
+            string[] selectionList = UnitaDiMisura.SetUM.Keys.ToArray<string>();
+            ComboBoxUnitaDiMisura.Items.AddRange(selectionList);
+            // The first unit in SetUM becomes the default. Formats are then applied to match it.
+            ComboBoxUnitaDiMisura.SelectedItem = ComboBoxUnitaDiMisura.Items[0];
+            UnitaDiMisura.UnitaCorrente = ComboBoxUnitaDiMisura.SelectedItem.ToString();
+            ImpostaFormatiNumericiDataGridViews();
+        }
+
+        private void CaricaComboLingue()
+        {
+            try
+            {
+                XmlReader myXmlReader = XmlReader.Create(PercorsiFileStringhe.DbLingue, new XmlReaderSettings());
+                DataSet dataSetLingue = new DataSet();
+                dataSetLingue.ReadXml(myXmlReader);
+                // Only the first table of the language XML is used. Its ID column becomes the
+                // SelectedValue that other methods use as a column name.
+                dtLingue = dataSetLingue.Tables[0];
+                ComboBoxLingue.DisplayMember = "Descrizione";
+                ComboBoxLingue.ValueMember = "ID";
+                ComboBoxLingue.DataSource = dtLingue;
+            }
+            catch (Exception e)
+            {
+                // A read error is shown and then swallowed, so dtLingue and the combo stay unset
+                // and code that reads SelectedValue later will fail.
+                MessageBox.Show(e.ToString(), PercorsiFileStringhe.HeaderMsgBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void CaricaSchema(string schema, string titolo)
+        {
+            string nomeSchema = PercorsiFileStringhe.PathSchemi + schema;
+            pictureBoxSchema.Load(nomeSchema);
+            textBoxSchema.Text = titolo;
+
+        }
+
+        private void CreaDataTables()
+        {
+            dtR206A = Fdb.CreaDataTable("R206A.xml");
+            dtAccessoriR206A = Fdb.CreaDataTable("AccessoriR206A.xml");
+            dtR206B = Fdb.CreaDataTable("R206B.xml");
+            dtR206C = Fdb.CreaDataTable("R206C.xml");
+            dtCatalogo=Fdb.CreaDataTable("Catalogo.xml");
+        }
+
+        private void ImpostaFormatiNumericiDataGridViews()
+        {
+            // The format strings must be refreshed before the styles below are built from FnG and
+            // FnP.
+            UnitaDiMisura.OttieniFormatiNumerici();
+
+            DataGridViewCellStyle formGP = new DataGridViewCellStyle();
+            formGP.Format = UnitaDiMisura.FnG;  // portate
+
+            DataGridViewCellStyle formKPa = new DataGridViewCellStyle();
+            formKPa.Format = UnitaDiMisura.FnP; // pressioni
+
+            dgvR206A.Columns["PortataR206A"].DefaultCellStyle = formGP;
+            string[] colonne = { "DpUnitaTerminaleR206A", "DpMisuratoreEnergiaR206A", "DpMinimoValvolaR206A", "HminPompaR206A" };
+            ImpostaFormatiNumericiDgv(dgvR206A, formKPa, colonne);
+
+            dgvR206B.Columns["PortataR206B"].DefaultCellStyle = formGP;
+            string[] colonne1 = { "DpUnitaTerminaleR206B", "DpMisuratoreEnergiaR206B", "DpDaOttenereR206B", "DpAlSetDiRegolazioneR206B", "DpValvolaR206B", "HminPompaR206B" };
+            ImpostaFormatiNumericiDgv(dgvR206B, formKPa, colonne1);
+
+            dgvR206C.Columns["PortataR206C"].DefaultCellStyle = formGP;
+            string[] colonne2 = { "DpUnitaTerminaleR206C", "DpMisuratoreEnergiaR206C", "DpRegolatoR206C","HminPompaR206C"};
+            ImpostaFormatiNumericiDgv(dgvR206C, formKPa, colonne2);
+
+            dgvR206BC.Columns["PortataBC"].DefaultCellStyle = formGP;
+            string[] colonne3 = { "DpUnitaTerminaleBC", "DpMisuratoreEnergiaBC","HminPompaBC" };
+            ImpostaFormatiNumericiDgv(dgvR206BC, formKPa, colonne3);
+
+        }
+
+        /// <summary>
+        /// Metodo per impostare i formati numeri tramite oggetti DataGridViewCellStyle
+        /// </summary>
+        /// <param name="dgv"></param>
+        /// <param name="formatoNumero"></param>
+        /// <param name="colonne"></param>
+        private void ImpostaFormatiNumericiDgv(DataGridView dgv, DataGridViewCellStyle formatoNumero, params string[] colonne)
+        {
+            foreach (string colName in colonne)
+            {
+                // Names missing from the grid are skipped instead of throwing.
+                if (dgv.Columns[colName] != null) //verifica se esiste la colonna
+                {
+                    dgv.Columns[colName].DefaultCellStyle = formatoNumero;
+                }
+
+
+            }
+        }
+
+        /// <summary>
+        /// Metodo che verifica se le celle contenenti numeri delle colonne indicate sono valorizzate,
+        /// in tal caso, nel caso in cui siano dei numeri negativi li converte in positivi
+        /// </summary>
+        /// <param name="dgv"></param>
+        /// <param name="rowIdx"></param>
+        /// <param name="arrColonne"></param>
+        private void ControllaInputNumerici(DataGridView dgv, int rowIdx, params string[] arrColonne)
+        {
+            double n = 0;                       
+            foreach (DataGridViewCell cell in dgv.Rows[rowIdx].Cells)
+            {
+
+                // Only the listed columns are changed. A null cell value makes ToString throw.
+                if (!arrColonne.Contains(cell.OwningColumn.Name)) //evita di modificare le celle della colonne escluse                            
+                {
+                    continue;
+                }
+                if (double.TryParse(cell.Value.ToString(), out n))
+                {
+                    // Only negatives change. For example, -2.5 becomes 2.5, and text that does not
+                    // parse is left as it is.
+                    if (n < 0) { cell.Value = Math.Abs(n); }
+                }
+            }
+
+        }
+
+        private void AttivaDropDown(object sender, EventArgs e)
+        {
+            (sender as ComboBox).DroppedDown = true;
+        }
+
+        private void RegistraEventiTabPage()
+        {
+            RegistraEventiTabPageBilanciamentoStatico();
+            RegistraEventiTabPageBilanciamentoDinamico();
+            RegistraEventiTabPageRegolatorePressioneDifferenziale();
+            RegistraEventiTabPageRegolPressDiffConValvolaPartner();
+            RegistraEventiTabPageCatalogo();
+        }
+
+        private void CancellaEventiTabPage()
+        {
+            CancellaEventiTabPageBilanciamentoStatico();
+            CancellaEventiTabPageBilanciamentoDinamico();
+            CancellaEventiTabPageRegolatorePressioneDifferenziale();
+            CancellaEventiTabPageRegolPressDiffConValvolaPartner();
+            CancellaEventiTabPageTabPageCatalogo();
+        }
+        #endregion
+
+        #region Funzioni TabPageCatalogo
+        private Bitmap OttieniImmagine(string fileImg)
+        {
+            // The generic image is the fallback when the name is empty or the .jpg file is
+            // missing.
+            Bitmap img = new Bitmap(PercorsiFileStringhe.PathImmagini + "Generico.jpg");
+
+            if (!string.IsNullOrEmpty(fileImg))
+            {
+                fileImg = fileImg + ".jpg";
+                if (File.Exists(PercorsiFileStringhe.PathImmagini + fileImg))
+                {
+                    img = new Bitmap(PercorsiFileStringhe.PathImmagini + fileImg);                    
+                }
+            }
+
+            // Every image is scaled to 24 by 24 for display in the grid.
+            img = (Bitmap)RidimensionaImmagine.ResizeImmagine(img, 24, 24);
+
+            return img;            
+        }
+
+        #endregion
+
+        private void AttivaPaginaIniziale() // --- Riferirsi anche alla funzione CambiaDiLinguaTabPageCatalogo
+        {
+            tabControlDB.SelectedTab = tabControlDB.TabPages["tabPageSchema"];
+            CaricaSchema("Schema R206A.png", tabControlDB.TabPages["tabPageR206A"].Text);
+
+            toolStripButtonGrafico.Enabled = false;
+            toolStripIncollaDaClipboard.Enabled = false;
+
+        }
+
+        private DataGridView GetDataGridViewAttivo()
+        {
+            // This returns null for any other tab, so callers must handle null.
+            switch (tabControlDB.SelectedTab.Name)
+            {
+                case "tabPageR206A":
+                    return dgvR206A;
+                case "tabPageR206B":
+                    return dgvR206B;
+                case "tabPageR206C":
+                    return dgvR206C;
+                case "tabPageR206CeR206B":
+                    return dgvR206BC;
+
+                case "tabPageCatalogo":
+                    return dgvArticoliDaCatalogo;
+
+                default:
+                    return null;
+            }
+        }
+
+        private void AggiornaStatoPulsanteStampa()
+        {
+            stampaDropDownButton.Enabled = ProgettoDB.VerificaProgettoStampabile();
+        }
+
+        private void VisualizzaGrafico(DataGridView dgv)
+        {
+            if (dgv != null && dgv.CurrentRow != null && !dgv.CurrentRow.IsNewRow)
+            {
+
+                try
+                {
+                    dgv.EndEdit();
+                    ////______________ FORMATO 3 vie _________
+                    if (dgv.Equals(dgvR206C))
+                    {
+                        string codice_10 = dgv.CurrentRow.Cells["CodiceValvolaR206C"].Value.ToString();
+                        string attacco_10 = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codice_10, "Attacco");
+                        if (attacco_10 == "Flangiato")
+                        {
+                            return;
+                        }
+
+                        FormChartDpcv ch = new FormChartDpcv(rmMessaggi, ProgettoDB.SistemiR206C[dgv.CurrentRow.Index]);
+                        ch.ShowDialog();
+                    }
+                    ////______________ FORMATO 10 bar - 1,2 bar _________
+                    else if (dgv.Equals(dgvR206BC))
+                    {
+                        string codice_10_12 = dgv.CurrentRow.Cells["CodiceValvolaC"].Value.ToString();
+                        string attacco_10_12 = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codice_10_12, "Attacco");
+                        if (attacco_10_12 == "Flangiato")
+                        {
+                            return;
+                        }
+
+                        FormChartDpcv chartDpv = new FormChartDpcv(rmMessaggi, ProgettoDB.SistemiR206BC[dgv.CurrentRow.Index]);
+                        chartDpv.ShowDialog();
+                    }
+                }
+                catch { }
+
+            }
+
+
+        }
+
+        #region FunzioniDGV_3VieCalcolo
+        private void CaricaComboCellConLista(System.Windows.Forms.DataGridViewComboBoxCell lista_valori, System.Data.DataTable origin, string Id_lingua)
+        {
+
+
+            // The cell is reset through the current row, which assumes the combo belongs to the
+            // current row.
+            DataGridViewCell PrimaCella = lista_valori.DataGridView.CurrentRow.Cells[lista_valori.ColumnIndex];
+            lista_valori.Items.Clear(); // metodo che serve a resettare la cella valorizzato in precedenza
+            // The old value is cleared together with the items, so it never points to an entry
+            // that no longer exists.
+            PrimaCella.Value = ""; // metodo che serve a resettare la cella valorizzato in precedenza
+            int aux = 0;
+
+            // One item is added per source row, in table order, taken from the language column.
+            while (aux <= origin.Rows.Count - 1)
+            {
+                lista_valori.Items.Add(origin.Rows[aux][Id_lingua]);
+                aux = aux + 1;
+            }
+
+
+
+        }
+        #endregion
+
+        #region FunzioniDGV10_12
+        private string GetCodiceR206B(string descrizione, string size, string idLingua)
+        {
+            DataTable dt;
+
+            // This matches by size and the localized description. An empty result throws in
+            // CopyToDataTable, and the first row is used when several match.
+            dt = (from r in dtR206B.AsEnumerable()
+                  where r.Field<string>("SizeR206B") == size && r.Field<string>(idLingua) == descrizione
+                  select r).CopyToDataTable();
+
+
+            string cod = dt.Rows[0].Field<string>("Codice");
+            return cod;
+        }
+        #endregion
+
+    }
+}
