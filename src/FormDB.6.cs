@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using System.Data.SQLite;
 using System.Drawing.Printing;
-using TorraZo_2._1._5_ReadOnly_e_Test;
 
 namespace TorraZo
 {

@@ -19,7 +19,7 @@ namespace TorraZo
         {
             // The project folder sits under fixPath. CreateDirectory does nothing when the folder
             // already exists.
-            DefaultDir = PercorsiFileStringhe.fixPath + "\\ProjectsDB\\";
+            DefaultDir = PercorsiFileStringhe.fixPath + "/ProjectsDB/";
             Directory.CreateDirectory(DefaultDir);
             // Relative file paths resolve against this folder from now on.
             Environment.CurrentDirectory = DefaultDir;  //Directory attiva, utilizzato da tutti i metodi
@@ -281,48 +281,6 @@ namespace TorraZo
 
         }
 
-        #region FunzioniDGV_3VieCalcolo
-        private void CaricaComboCellConLista(System.Windows.Forms.DataGridViewComboBoxCell lista_valori, System.Data.DataTable origin, string Id_lingua)
-        {
-
-
-            // The cell is reset through the current row, which assumes the combo belongs to the
-            // current row.
-            DataGridViewCell PrimaCella = lista_valori.DataGridView.CurrentRow.Cells[lista_valori.ColumnIndex];
-            lista_valori.Items.Clear(); // metodo che serve a resettare la cella valorizzato in precedenza
-            // The old value is cleared together with the items, so it never points to an entry
-            // that no longer exists.
-            PrimaCella.Value = ""; // metodo che serve a resettare la cella valorizzato in precedenza
-            int aux = 0;
-
-            // One item is added per source row, in table order, taken from the language column.
-            while (aux <= origin.Rows.Count - 1)
-            {
-                lista_valori.Items.Add(origin.Rows[aux][Id_lingua]);
-                aux = aux + 1;
-            }
-
-
-
-        }
-        #endregion
-
-        #region FunzioniDGV10_12
-        private string GetCodiceR206B(string descrizione, string size, string idLingua)
-        {
-            DataTable dt;
-
-            // This matches by size and the localized description. An empty result throws in
-            // CopyToDataTable, and the first row is used when several match.
-            dt = (from r in dtR206B.AsEnumerable()
-                  where r.Field<string>("SizeR206B") == size && r.Field<string>(idLingua) == descrizione
-                  select r).CopyToDataTable();
-
-
-            string cod = dt.Rows[0].Field<string>("Codice");
-            return cod;
-        }
-        #endregion
 
     }
 }
