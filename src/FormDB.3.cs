@@ -263,6 +263,10 @@ namespace TorraZo
 			dateTimePickerCalendario.DataBindings.Clear();
 			ComboBoxUnitaDiMisura.DataBindings.Clear();
 			ComboBoxLingue.DataBindings.Clear();
+			// Mono clears a combo bound to a null value (.NET keeps its selection), so a new project
+			// takes the combos' current choices before the binding.
+			if (ProgettoDB.Lingua == null) ProgettoDB.Lingua = ComboBoxLingue.Text;
+			if (ProgettoDB.UnitaMisura == null) ProgettoDB.UnitaMisura = (string)ComboBoxUnitaDiMisura.SelectedItem;
 			textBoxProgetto.DataBindings.Add("Text", ProgettoDB, nameof(ProgettoDB.IdProgetto), true, DataSourceUpdateMode.OnPropertyChanged);
 			textBoxRiferimento.DataBindings.Add("Text", ProgettoDB, nameof(ProgettoDB.Riferimento), true, DataSourceUpdateMode.OnPropertyChanged);
 			dateTimePickerCalendario.DataBindings.Add("Value", ProgettoDB, nameof(ProgettoDB.LaData), true, DataSourceUpdateMode.OnPropertyChanged);

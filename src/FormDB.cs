@@ -60,8 +60,9 @@ namespace TorraZo
         private void MostraAccessoriValvolaR206A()
         {
             // DataBoundItem is not a SistemaR206A for the new-entry row, so the accessory list
-            // then keeps its previous contents.
-            SistemaR206A sistema = dgvR206A.CurrentRow.DataBoundItem as SistemaR206A;
+            // then keeps its previous contents; the same holds while Mono leaves CurrentRow null
+            // during the load.
+            SistemaR206A sistema = dgvR206A.CurrentRow?.DataBoundItem as SistemaR206A;
             if (sistema != null)
             {
                 bsAccessoriValvolaR206A.DataSource = sistema.AccessoriR206A;

@@ -15,6 +15,14 @@ namespace TorraZo.Tests
 
     static class Ambiente
     {
+        /// <summary>Exceptions that reach the message loop; without this handler Mono would show a modal dialog.</summary>
+        public static readonly List<Exception> Errori = new List<Exception>();
+
+        static Ambiente()
+        {
+            Application.ThreadException += (s, e) => Errori.Add(e.Exception);
+        }
+
         public static readonly ResourceManager Rm = new ResourceManager("TorraZo.Resources.Resource", typeof(FormDB).Assembly);
 
         /// <summary>Under the test host Application.StartupPath is not the output folder, so every path is set here.</summary>
@@ -36,7 +44,7 @@ namespace TorraZo.Tests
 
         public static string Uscita
         {
-            get { return Path.GetDirectoryName(typeof(Ambiente).Assembly.Location); }
+            get { return Path.GetDirectoryName(new Uri(typeof(Ambiente).Assembly.CodeBase).LocalPath); }
         }
 
         public static string CartellaNuova()
