@@ -246,7 +246,9 @@ namespace TorraZo
 
                 try
                 {
-                    dgv.EndEdit();
+                    // Only a pending edit is committed: Mono commits the editing value again when EndEdit
+                    // runs inside the CellValueChanged of that commit, and the handler recurses.
+                    if (dgv.IsCurrentCellDirty) dgv.EndEdit();
                     ////______________ FORMATO 3 vie _________
                     if (dgv.Equals(dgvR206C))
                     {
