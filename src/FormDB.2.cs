@@ -504,6 +504,9 @@ namespace TorraZo
         private void BindDataGridViewArticoliDaCatalogo()
         {
             dgvArticoliDaCatalogo.AutoGenerateColumns = false;
+            // When an article is added to the empty list, Mono takes the new-entry row for current and
+            // adds a blank article, then fails; there the grid has no new-entry row (.NET keeps it).
+            if (Type.GetType("Mono.Runtime") != null) dgvArticoliDaCatalogo.AllowUserToAddRows = false;
             dgvArticoliDaCatalogo.DataSource = bsArticoliDaCatalogo;
         }
 

@@ -356,7 +356,9 @@ namespace TorraZo
                     {
                         if (row.IsNewRow)
                             continue;
-                        dgv.Rows.Remove(row);
+                        // Through the binding source, so that the project's list loses the row as well:
+                        // Mono's Rows.Remove takes a bound row out of the grid only.
+                        ((BindingSource)dgv.DataSource).Remove(row.DataBoundItem);
                     }                   
                 }
             }

@@ -34,7 +34,9 @@ namespace TorraZo
             }
             int numeroColonnaCorrente = dgv.CurrentCell.ColumnIndex;
             int idxRigaIncolla = dgv.CurrentCell.RowIndex;
-            Type tipoDati = dgv.CurrentCell.OwningColumn.ValueType;
+            // Mono leaves ValueType null on bound columns (.NET takes it from the bound property);
+            // there the cell's value gives it.
+            Type tipoDati = dgv.CurrentCell.OwningColumn.ValueType ?? (dgv.CurrentCell.Value ?? string.Empty).GetType();
             string sTipoDati = tipoDati.Name;
             // This first pass only validates: any value that does not parse for the column type
             // stops the paste before rows are added or cells are written.
