@@ -89,6 +89,27 @@ namespace TorraZo.Tests
             timer.Start();
         }
 
+        /// <summary>Answers Mono's file dialog: types the path in its file name box and presses Save or Open.</summary>
+        public static DialogResult ScegliFile(Form dialogo, string percorso, List<string> proposte = null)
+        {
+            var controlli = Tutti(dialogo).ToList();
+            var nome = controlli.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
+            proposte?.Add(nome.Text);
+            nome.Text = percorso;
+            controlli.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            return DialogResult.OK;
+        }
+
+        static IEnumerable<Control> Tutti(Control c)
+        {
+            foreach (Control figlio in c.Controls)
+            {
+                yield return figlio;
+                foreach (Control nipote in Tutti(figlio))
+                    yield return nipote;
+            }
+        }
+
         public void Dispose()
         {
             timer.Stop();
