@@ -52,7 +52,8 @@ namespace TorraZo
         public DossierDB(ResourceManager resMan, ProgettoBilanciamento progettoDB, bool stampaDossierCompleto, string idLingua)
         {
             //prima controlliamo se Excel è installato...
-            Type officeType = Type.GetTypeFromProgID("Excel.Application");
+            // Mono does not implement ProgIDs: off Windows the automation class is taken as it is.
+            Type officeType = Environment.OSVersion.Platform == PlatformID.Win32NT ? Type.GetTypeFromProgID("Excel.Application") : typeof(Application);
             // When Excel is not registered the constructor returns here and leaves every field
             // unset, so no workbook is produced and nothing is shown.
             if (officeType == null)
