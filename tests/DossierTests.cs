@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,22 +25,13 @@ namespace TorraZo.Tests
             return testo.ToString();
         }
 
-        static void DueRigheR206A(FinestraDB db)
-        {
-            var dgv = db.Scheda("tabPageR206A", "dgvR206A");
-            db.Scegli(dgv, 0, "SizeR206A", "3/4\"");
-            db.Scrivi(dgv, 0, "EtichettaR206A", "Piano 1");
-            db.Scrivi(dgv, 0, "QuantitaR206A", "2");
-            db.Scrivi(dgv, 0, "PortataR206A", "500");
-            db.Controllo<ToolStripButton>("copiaToolStripButton").PerformClick();
-        }
-
         [Fact]
         public void LaListaMaterialiSommaICodiciRipetutiESaltaLeQuantitaNulle()
         {
             using (var db = new FinestraDB())
             {
-                DueRigheR206A(db);
+                db.R206ACalcolata();
+                db.Controllo<ToolStripButton>("copiaToolStripButton").PerformClick();
                 string stampa = Stampa(db, "CreaListaMaterialiToolStripMenuItem");
                 Assert.Contains("== Lista materiali", stampa);
                 Assert.Contains("10: A=1 | B=R206AY104 | C=Valvola dinamica 3/4\" | E=4", stampa);
@@ -58,15 +48,15 @@ namespace TorraZo.Tests
         {
             using (var db = new FinestraDB())
             {
-                DueRigheR206A(db);
+                db.R206ACalcolata();
+                db.Controllo<ToolStripButton>("copiaToolStripButton").PerformClick();
                 var lingue = db.Controllo<ComboBox>("ComboBoxLingue");
-                lingue.SelectedIndex = 1;
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lingue, new object[] { EventArgs.Empty });
+                db.Scelta(lingue, 1);
                 string stampa = Stampa(db, "CreaDossierToolStripMenuItem");
                 Assert.Contains("== Materials list", stampa);
                 string r206a = stampa.Substring(stampa.IndexOf("== R206A"));
                 Assert.Contains("8: A=Label | B=Code | C=Quantity | D=Size | E=Description | F=Flow [l/h] | G=Setting | H=ΔP [kPa]", r206a);
-                Assert.Contains("9: A=Piano 1 | B=R206AY104 | C=2 | D=3/4\" | E=Dynamic valve 3/4\" | F=500 | G=L - 3 | H=25", r206a);
+                Assert.Contains("9: A=Piano 1 | B=R206AY104 | C=2 | D=3/4\" | E=Dynamic valve 3/4\" | F=500 | G=L - 3 | H=35", r206a);
                 Assert.Contains("== R206B+C", stampa);
             }
         }

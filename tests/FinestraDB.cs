@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace TorraZo.Tests
@@ -56,6 +57,34 @@ namespace TorraZo.Tests
             dgv.NotifyCurrentCellDirty(true);
             dgv.EndEdit();
             Application.DoEvents();
+        }
+
+        /// <summary>Clicks a cell: it becomes current and the grid raises CellClick.</summary>
+        public void Clic(DataGridView dgv, int colonna, int riga)
+        {
+            dgv.CurrentCell = dgv.Rows[riga].Cells[colonna];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(colonna, riga) });
+        }
+
+        /// <summary>Picks an item of a ribbon combo, as the user's choice commits it.</summary>
+        public void Scelta(ComboBox combo, int indice)
+        {
+            combo.SelectedIndex = indice;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The R206A row as size 3/4", quantity 2, label, terminal Dp 10 and flow 500 make it: R206AY104, "L - 3".</summary>
+        public DataGridView R206ACalcolata()
+        {
+            var dgv = Scheda("tabPageR206A", "dgvR206A");
+            Scegli(dgv, 0, "SizeR206A", "3/4\"");
+            Scrivi(dgv, 0, "EtichettaR206A", "Piano 1");
+            Scrivi(dgv, 0, "QuantitaR206A", "2");
+            Scrivi(dgv, 0, "DpUnitaTerminaleR206A", "10");
+            Scrivi(dgv, 0, "PortataR206A", "500");
+            return dgv;
         }
 
         public void Dispose()

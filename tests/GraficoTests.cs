@@ -16,8 +16,7 @@ namespace TorraZo.Tests
                 var dgv = db.Scheda("tabPageR206C", "dgvR206C");
                 db.Scrivi(dgv, 0, "DpUnitaTerminaleR206C", "10");
                 db.Scrivi(dgv, 0, "PortataR206C", "300");
-                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                db.Clic(dgv, 0, 0);
                 var pulsante = db.Controllo<ToolStripButton>("toolStripButtonGrafico");
                 Assert.True(pulsante.Enabled);
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,13 +8,6 @@ namespace TorraZo.Tests
     [Collection("UI")]
     public class ModificheTests
     {
-        static void Clic(DataGridView dgv, int colonna, int riga)
-        {
-            dgv.CurrentCell = dgv.Rows[riga].Cells[colonna];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(colonna, riga) });
-        }
-
         [Fact]
         public void IlCatalogoFiltraEPrendeGliArticoli()
         {
@@ -57,9 +49,7 @@ namespace TorraZo.Tests
         {
             using (var db = new FinestraDB())
             {
-                var dgv = db.Scheda("tabPageR206A", "dgvR206A");
-                db.Scegli(dgv, 0, "SizeR206A", "3/4\"");
-                db.Scrivi(dgv, 0, "PortataR206A", "500");
+                var dgv = db.R206ACalcolata();
                 db.Controllo<ToolStripButton>("copiaToolStripButton").PerformClick();
                 Application.DoEvents();
                 Assert.Equal(2, dgv.Rows.Count);
@@ -97,7 +87,7 @@ namespace TorraZo.Tests
             {
                 var dgv = db.Scheda("tabPageR206B", "dgvR206B");
                 var incolla = db.Controllo<ToolStripButton>("toolStripIncollaDaClipboard");
-                Clic(dgv, dgv.Columns["QuantitaR206B"].Index, 0);
+                db.Clic(dgv, dgv.Columns["QuantitaR206B"].Index, 0);
                 Clipboard.SetText("1,5\r\n2\r\n");
                 using (var dialoghi = new Dialoghi())
                 {
@@ -107,7 +97,7 @@ namespace TorraZo.Tests
                 Assert.Equal(1, dgv.Rows.Count);
                 Assert.Equal(0u, db.Progetto.SistemiR206B[0].Quantita);
 
-                Clic(dgv, dgv.Columns["PortataR206B"].Index, 0);
+                db.Clic(dgv, dgv.Columns["PortataR206B"].Index, 0);
                 Clipboard.SetText("100\r\n200\r\n300\r\n");
                 incolla.PerformClick();
                 Application.DoEvents();

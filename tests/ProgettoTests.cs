@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,23 +10,6 @@ namespace TorraZo.Tests
     [Collection("UI")]
     public class ProgettoTests
     {
-        static void Scelta(ComboBox combo, int indice)
-        {
-            combo.SelectedIndex = indice;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { System.EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        static DataGridView R206ACalcolata(FinestraDB db)
-        {
-            var dgv = db.Scheda("tabPageR206A", "dgvR206A");
-            db.Scegli(dgv, 0, "SizeR206A", "3/4\"");
-            db.Scrivi(dgv, 0, "QuantitaR206A", "2");
-            db.Scrivi(dgv, 0, "DpUnitaTerminaleR206A", "10");
-            db.Scrivi(dgv, 0, "PortataR206A", "500");
-            return dgv;
-        }
-
         [Fact]
         public void SalvaConNomeESalvaScrivonoIlProgettoCheApriRipristina()
         {
@@ -35,7 +17,7 @@ namespace TorraZo.Tests
             string file = Path.Combine(dir, "Impianto 1 - Rossi.gdb");
             using (var db = new FinestraDB())
             {
-                R206ACalcolata(db);
+                db.R206ACalcolata();
                 var catalogo = db.Scheda("tabPageCatalogo", "dgvCatalogo");
                 catalogo.CurrentCell = catalogo.Rows[2].Cells[0];
                 db.Controllo<ToolStripButton>("toolStripButtonPrendiArticoloDaCatalogo").PerformClick();
@@ -97,9 +79,9 @@ namespace TorraZo.Tests
             File.WriteAllText(file, "non un progetto");
             using (var db = new FinestraDB())
             {
-                R206ACalcolata(db);
+                db.R206ACalcolata();
                 var progetto = db.Progetto;
-                using (var dialoghi = new Dialoghi { Risposta = f => f is FileDialog || f.GetType().Name == "DialogForm" ? Dialoghi.ScegliFile(f, file) : DialogResult.OK })
+                using (var dialoghi = new Dialoghi { Risposta = f => f.GetType().Name == "DialogForm" ? Dialoghi.ScegliFile(f, file) : DialogResult.OK })
                 {
                     db.Controllo<ToolStripButton>("apriToolStripButton").PerformClick();
                     Assert.StartsWith(Ambiente.Rm.GetString("Impossibile_caricare_il_file."), dialoghi.Testi.Last());
@@ -114,15 +96,15 @@ namespace TorraZo.Tests
         {
             using (var db = new FinestraDB())
             {
-                var dgv = R206ACalcolata(db);
+                var dgv = db.R206ACalcolata();
                 var unita = db.Controllo<ComboBox>("ComboBoxUnitaDiMisura");
                 Assert.Equal(8, unita.Items.Count);
-                Scelta(unita, unita.Items.IndexOf("l/min - kPa"));
+                db.Scelta(unita, unita.Items.IndexOf("l/min - kPa"));
                 Assert.Equal(500 * 0.0167, (double)dgv.Rows[0].Cells["PortataR206A"].Value, 9);
                 Assert.Equal("N2", dgv.Columns["PortataR206A"].DefaultCellStyle.Format);
-                Scelta(unita, unita.Items.IndexOf("l/h - mm.c.a."));
+                db.Scelta(unita, unita.Items.IndexOf("l/h - mm.c.a."));
                 Assert.Equal(25 * 102d, (double)dgv.Rows[0].Cells["DpMinimoValvolaR206A"].Value, 6);
-                Scelta(unita, 0);
+                db.Scelta(unita, 0);
                 Assert.Equal(500d, (double)dgv.Rows[0].Cells["PortataR206A"].Value, 9);
                 Assert.Equal(25d, (double)dgv.Rows[0].Cells["DpMinimoValvolaR206A"].Value, 9);
                 Assert.Equal("L - 3", dgv.Rows[0].Cells["SetRegolazioneR206A"].Value);
@@ -134,14 +116,14 @@ namespace TorraZo.Tests
         {
             using (var db = new FinestraDB())
             {
-                var dgv = R206ACalcolata(db);
+                var dgv = db.R206ACalcolata();
                 var lingue = db.Controllo<ComboBox>("ComboBoxLingue");
-                Scelta(lingue, 1);
+                db.Scelta(lingue, 1);
                 Assert.Equal("Flow", dgv.Columns["PortataR206A"].HeaderText);
                 Assert.Equal("Dynamic valve 3/4\"", dgv.Rows[0].Cells["DescrizioneR206A"].Value);
                 Assert.Equal("Energy meter", db.Scheda("tabPageCatalogo", "dgvCatalogo").Rows[0].Cells[1].Value);
                 Assert.Equal("Catalogue", db.Controllo<TabPage>("tabPageCatalogo").Text);
-                Scelta(lingue, 0);
+                db.Scelta(lingue, 0);
                 Assert.Equal("Portata", dgv.Columns["PortataR206A"].HeaderText);
                 Assert.Equal("Valvola dinamica 3/4\"", dgv.Rows[0].Cells["DescrizioneR206A"].Value);
             }
