@@ -272,6 +272,9 @@ namespace TorraZo
 			dateTimePickerCalendario.DataBindings.Add("Value", ProgettoDB, nameof(ProgettoDB.LaData), true, DataSourceUpdateMode.OnPropertyChanged);
 			ComboBoxUnitaDiMisura.DataBindings.Add("SelectedItem", ProgettoDB, nameof(ProgettoDB.UnitaMisura), true, DataSourceUpdateMode.OnPropertyChanged);
 			ComboBoxLingue.DataBindings.Add("Text", ProgettoDB, nameof(ProgettoDB.Lingua), true, DataSourceUpdateMode.OnPropertyChanged);
+			// Mono commits the cell still being edited into the rows of the new project when they
+			// replace the old ones (.NET does not), so the grids let the old rows go first.
+			foreach (var dgv in new[] { dgvR206A, dgvR206B, dgvR206C, dgvR206BC, dgvArticoliDaCatalogo }) dgv.DataSource = null;
 			tabControlDB.TabPages["tabPageR206A"].Visible = true;
 			// The binding source's DataSource is set before the grid is bound, so the grid columns
 			// attach to the current project's list.

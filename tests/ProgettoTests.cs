@@ -73,6 +73,31 @@ namespace TorraZo.Tests
         }
 
         [Fact]
+        public void UnProgettoRiapreConLaSuaLinguaELaSuaUnita()
+        {
+            string file = Path.Combine(Ambiente.CartellaNuova(), "Impianto 2 - Bianchi");
+            using (var db = new FinestraDB())
+            {
+                db.R206ACalcolata();
+                db.Scelta(db.Controllo<ComboBox>("ComboBoxLingue"), 1);
+                var unita = db.Controllo<ComboBox>("ComboBoxUnitaDiMisura");
+                db.Scelta(unita, unita.Items.IndexOf("l/min - kPa"));
+                using (new Dialoghi { Risposta = f => Dialoghi.ScegliFile(f, file) })
+                    db.Controllo<ToolStripButton>("salvaConNomeToolStripButton").PerformClick();
+            }
+            using (var db = new FinestraDB(file + ".gdb"))
+            {
+                Assert.Equal("English", db.Controllo<ComboBox>("ComboBoxLingue").Text);
+                Assert.Equal("l/min - kPa", db.Controllo<ComboBox>("ComboBoxUnitaDiMisura").SelectedItem);
+                var dgv = db.Scheda("tabPageR206A", "dgvR206A");
+                Assert.Equal("Flow", dgv.Columns["PortataR206A"].HeaderText);
+                Assert.Equal(500 * 0.0167, (double)dgv.Rows[0].Cells["PortataR206A"].Value, 9);
+                Assert.Equal("L - 3", dgv.Rows[0].Cells["SetRegolazioneR206A"].Value);
+                Assert.Equal("Piano 1", dgv.Rows[0].Cells["EtichettaR206A"].Value);
+            }
+        }
+
+        [Fact]
         public void UnFileCheNonEUnProgettoNonVieneCaricato()
         {
             string file = Path.Combine(Ambiente.CartellaNuova(), "altro.gdb");
