@@ -313,6 +313,8 @@ namespace TorraZo
 		}
 		private void AssegnaListaAllaComboColumn(DataGridView dgv, string nomeComboColumn, List<string> lista)
 		{
+			// A new project fills the column again, so it must not keep the previous list.
+			((DataGridViewComboBoxColumn)dgv.Columns[nomeComboColumn]).Items.Clear();
 			foreach (string s in lista)
 			{
 				((DataGridViewComboBoxColumn)dgv.Columns[nomeComboColumn]).Items.Add(s);

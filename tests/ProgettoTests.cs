@@ -36,6 +36,8 @@ namespace TorraZo.Tests
                 Assert.Equal(0d, db.Progetto.SistemiR206A[0].Portata);
                 Assert.Empty(db.Progetto.ArticoliDaCatalogo);
                 Assert.All(new[] { "dgvR206A", "dgvR206B", "dgvR206C", "dgvR206BC" }, g => Assert.Equal(1, db.Griglia(g).Rows.Count));
+                var misure = ((DataGridViewComboBoxColumn)db.Griglia("dgvR206A").Columns["SizeR206A"]).Items.Cast<string>();
+                Assert.Equal(misure.Distinct(), misure);
                 Assert.Equal(Ambiente.Rm.GetString("RifProgetto"), db.Controllo<TextBox>("textBoxProgetto").Text);
                 Assert.Equal(System.DateTime.Today, db.Controllo<DateTimePicker>("dateTimePickerCalendario").Value.Date);
                 using (new Dialoghi { Risposta = f => Dialoghi.ScegliFile(f, file) })
