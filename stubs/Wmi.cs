@@ -1,6 +1,6 @@
 // Stand-in for WMI (System.Management): Mono's throws NotImplementedException.
 // Only Win32_Processor is served, with its ProcessorId read from this machine's id
-// (/etc/machine-id or /var/lib/dbus/machine-id).
+// (/etc/machine-id or /var/lib/dbus/machine-id, else the host name).
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -39,7 +39,9 @@ namespace System.Management
                         return id.Substring(0, Math.Min(16, id.Length)).ToUpperInvariant();
                 }
             }
-            throw new ManagementException("No machine id is available on this host.");
+            // Without a machine id, the host name stands for this machine.
+            string nome = BitConverter.ToString(System.Text.Encoding.ASCII.GetBytes(Environment.MachineName)).Replace("-", string.Empty);
+            return nome.Substring(0, Math.Min(16, nome.Length));
         }
     }
 
