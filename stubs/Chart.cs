@@ -22,8 +22,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class ChartNamedCollection<T> : Collection<T>
     {
         private readonly Func<T, string> nome;
+        private readonly Action<T> aggiunto;
 
-        internal ChartNamedCollection(Func<T, string> nome) { this.nome = nome; }
+        internal ChartNamedCollection(Func<T, string> nome, Action<T> aggiunto = null)
+        {
+            this.nome = nome;
+            this.aggiunto = aggiunto;
+        }
 
         public T this[string name]
         {
@@ -35,6 +40,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (this.Any(x => nome(x) == nome(item)))
                 throw new ArgumentException("An element named " + nome(item) + " already exists.");
             base.InsertItem(index, item);
+            aggiunto?.Invoke(item);
         }
     }
 
@@ -193,7 +199,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public Chart()
         {
-            ChartAreas = new ChartNamedCollection<ChartArea>(a => a.Name);
+            ChartAreas = new ChartNamedCollection<ChartArea>(a => a.Name, a => a.Chart = this);
             Series = new ChartNamedCollection<Series>(s => s.Name);
             Legends = new ChartNamedCollection<Legend>(l => l.Name);
             Titles = new ChartNamedCollection<Title>(t => t.Name);
@@ -209,21 +215,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public void BeginInit() { }
 
-        public void EndInit()
-        {
-            foreach (ChartArea a in ChartAreas) a.Chart = this;
-        }
+        public void EndInit() { }
 
         private ChartArea Area(Series s)
         {
-            foreach (ChartArea a in ChartAreas) a.Chart = this;
             return ChartAreas.FirstOrDefault(a => a.Name == s.ChartArea) ?? ChartAreas.FirstOrDefault();
         }
 
         /// <summary>DataPoint within 5 pixels of a plotted point, else PlotArea inside the plot rectangle, else Nothing.</summary>
         public HitTestResult HitTest(int x, int y)
         {
-            var risultato = new HitTestResult();
             foreach (Series s in Series)
             {
                 ChartArea a = Area(s);
@@ -236,13 +237,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
             }
             ChartArea area = ChartAreas.FirstOrDefault();
-            if (area != null)
-            {
-                area.Chart = this;
-                if (area.Rettangolo.Contains(x, y))
-                    return new HitTestResult { ChartElementType = ChartElementType.PlotArea, ChartArea = area };
-            }
-            return risultato;
+            if (area != null && area.Rettangolo.Contains(x, y))
+                return new HitTestResult { ChartElementType = ChartElementType.PlotArea, ChartArea = area };
+            return new HitTestResult();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -254,7 +251,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(t.Text, t.Font ?? Font, Brushes.Black, new RectangleF(0, 6, Width, 40), new StringFormat { Alignment = StringAlignment.Center });
             ChartArea area = ChartAreas.FirstOrDefault();
             if (area == null) return;
-            area.Chart = this;
             RectangleF r = area.Rettangolo;
             using (var sfondo = new SolidBrush(area.BackColor)) g.FillRectangle(sfondo, r);
             DisegnaAsse(g, area.AxisX, r);
