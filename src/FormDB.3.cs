@@ -273,8 +273,10 @@ namespace TorraZo
 			ComboBoxUnitaDiMisura.DataBindings.Add("SelectedItem", ProgettoDB, nameof(ProgettoDB.UnitaMisura), true, DataSourceUpdateMode.OnPropertyChanged);
 			ComboBoxLingue.DataBindings.Add("Text", ProgettoDB, nameof(ProgettoDB.Lingua), true, DataSourceUpdateMode.OnPropertyChanged);
 			// Mono commits the cell still being edited into the rows of the new project when they
-			// replace the old ones (.NET does not), so the grids let the old rows go first.
-			foreach (var dgv in new[] { dgvR206A, dgvR206B, dgvR206C, dgvR206BC, dgvArticoliDaCatalogo }) dgv.DataSource = null;
+			// replace the old ones (.NET does not), so the grids let the old rows go first. Mono also
+			// rebuilds a grid's rows when its handle is made, on the first showing of its page, and
+			// the combo cells lose their items, so the handles are made before any row is filled.
+			foreach (var dgv in new[] { dgvR206A, dgvR206B, dgvR206C, dgvR206BC, dgvArticoliDaCatalogo }) { dgv.DataSource = null; _ = dgv.Handle; }
 			tabControlDB.TabPages["tabPageR206A"].Visible = true;
 			// The binding source's DataSource is set before the grid is bound, so the grid columns
 			// attach to the current project's list.
@@ -360,6 +362,9 @@ namespace TorraZo
 			// Number formats are set before the rows are converted and refreshed, so the
 			// redisplayed values already use the new unit's format.
 			ImpostaFormatiNumericiDataGridViews();
+			// As in SwitchLingua, the grid events are off while the combos are realigned, so no
+			// description written back rewrites a row's code.
+			CancellaEventiTabPage();
 			// REFRESH dgv R206A
 			foreach (var sistema in ProgettoDB.SistemiR206A) sistema.ConvertiUnitaDiMisura(vecchia, nuova);
 			// false refreshes the values only. The grid columns stay as they are, so the combo
@@ -382,6 +387,7 @@ namespace TorraZo
 			bsSistemiR206BC.ResetBindings(false);
 			// Sincronizzo le combo col col nuovo valore che viene cambiato dai calcoli
 			SincronizzaDgvR206BCconStrutturaDati();
+			RegistraEventiTabPage();
 		}
 		private void ComboBoxLingue_SelectionChangeCommitted(object sender, EventArgs e)
 		{

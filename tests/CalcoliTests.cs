@@ -132,8 +132,6 @@ namespace TorraZo.Tests
             using (var db = new FinestraDB())
             {
                 var dgv = db.Scheda("tabPageR206CeR206B", "dgvR206BC");
-                db.Scegli(dgv, 0, "SizeBC", "3/4\"");
-                db.Scegli(dgv, 0, "SizeBC", "1/2\"");
                 var descrizioniB = ((DataGridViewComboBoxCell)dgv.Rows[0].Cells["DescrizioneR206BsistemaBC"]).Items.Cast<string>();
                 Assert.Equal(3, descrizioniB.Count());
                 Assert.Equal(3, ((DataGridViewComboBoxCell)dgv.Rows[0].Cells["DescrizioneR206CsistemaBC"]).Items.Count);

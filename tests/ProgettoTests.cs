@@ -124,6 +124,8 @@ namespace TorraZo.Tests
             using (var db = new FinestraDB())
             {
                 var dgv = db.R206ACalcolata();
+                db.Scegli(dgv, 0, "SizeR206A", "1/2\"");
+                db.Scegli(dgv, 0, "DescrizioneR206A", "Valvola dinamica 1/2\"");
                 var unita = db.Controllo<ComboBox>("ComboBoxUnitaDiMisura");
                 Assert.Equal(8, unita.Items.Count);
                 db.Scelta(unita, unita.Items.IndexOf("l/min - kPa"));
@@ -134,7 +136,10 @@ namespace TorraZo.Tests
                 db.Scelta(unita, 0);
                 Assert.Equal(500d, (double)dgv.Rows[0].Cells["PortataR206A"].Value, 9);
                 Assert.Equal(25d, (double)dgv.Rows[0].Cells["DpMinimoValvolaR206A"].Value, 9);
-                Assert.Equal("L - 3", dgv.Rows[0].Cells["SetRegolazioneR206A"].Value);
+                Assert.Equal("H - 5", dgv.Rows[0].Cells["SetRegolazioneR206A"].Value);
+                // The row keeps the valve it was given: a change of units swaps no description or code.
+                Assert.Equal("Valvola dinamica 1/2\"", dgv.Rows[0].Cells["DescrizioneR206A"].Value);
+                Assert.Equal("R206AY103", db.Progetto.SistemiR206A[0].Codice);
             }
         }
 
