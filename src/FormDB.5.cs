@@ -135,6 +135,9 @@ namespace TorraZo
                 // trailing line break.
                 idxRigaIncolla++;
             }
+            // The grids edit on enter: the cell being edited shows the pasted value, so the stale
+            // editing text is not committed over it when the cell is left.
+            dgv.RefreshEdit();
         }
 
         private void AddRowToDataGridView(DataGridView dgv, int ind)

@@ -257,6 +257,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             DisegnaAsse(g, area.AxisY, r);
             g.DrawRectangle(Pens.Black, r.X, r.Y, r.Width, r.Height);
             int colore = 0;
+            // As a chart control does, the series are clipped to the plot area.
+            g.SetClip(r);
             foreach (Series s in Series)
             {
                 ChartArea a = Area(s);
@@ -265,7 +267,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (s.ChartType == SeriesChartType.Line && punti.Length > 1)
                 {
                     using (var penna = new Pen(c, s.BorderWidth)) g.DrawLines(penna, punti);
-                    using (var pennello = new SolidBrush(c)) g.DrawString(s.Name, Font, pennello, punti.Last().X + 3, punti.Last().Y - 6);
+                    // A curve's name stands beside its last point, when that point is within the plot's height.
+                    g.ResetClip();
+                    if (punti.Last().Y >= r.Top && punti.Last().Y <= r.Bottom)
+                        using (var pennello = new SolidBrush(c)) g.DrawString(s.Name, Font, pennello, punti.Last().X + 3, punti.Last().Y - 6);
+                    g.SetClip(r);
                 }
                 else if (s.ChartType == SeriesChartType.Point)
                 {

@@ -103,6 +103,15 @@ namespace TorraZo.Tests
                 Application.DoEvents();
                 Assert.Equal(new[] { 100d, 200d, 300d }, db.Progetto.SistemiR206B.Select(s => s.Portata));
                 Assert.All(db.Progetto.SistemiR206B, s => Assert.Equal("R206BY003", s.Codice));
+
+                // Text pasted into the cell being edited stays once the page is left and shown again.
+                db.Clic(dgv, dgv.Columns["EtichettaR206B"].Index, 0);
+                Clipboard.SetText("Alfa\r\nBeta");
+                incolla.PerformClick();
+                db.Scheda("tabPageR206A", "dgvR206A");
+                db.Scheda("tabPageR206B", "dgvR206B");
+                Assert.Equal(new[] { "Alfa", "Beta" }, db.Progetto.SistemiR206B.Take(2).Select(s => s.Etichetta));
+                Assert.Equal("Alfa", dgv.Rows[0].Cells["EtichettaR206B"].Value);
             }
         }
     }
