@@ -152,7 +152,7 @@ namespace TorraZo
 			//  D10     <- qui c'è una formula da conservare
 			//  E10     quantità
 
-			string f_ = ws.Range["D" + 10.ToString()].Value;
+			string f_ = ws.Range["D" + 10.ToString()].Formula;
 
 			float sizeImmagine = 50;
 

@@ -46,12 +46,14 @@ namespace TorraZo
             try
             {
                 // salvo tutto in un Dataset
-                XmlReader xmlFile = XmlReader.Create(percorso, new XmlReaderSettings());
-                DataSet ds = new DataSet();
-                ds.ReadXml(xmlFile);
+                using (XmlReader xmlFile = XmlReader.Create(percorso, new XmlReaderSettings()))
+                {
+                    DataSet ds = new DataSet();
+                    ds.ReadXml(xmlFile);
 
-                // recupero il datatable
-                dt = ds.Tables[0];
+                    // recupero il datatable
+                    dt = ds.Tables[0];
+                }
             }
 
             catch (Exception ex)

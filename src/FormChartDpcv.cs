@@ -220,9 +220,10 @@ namespace TorraZo
                         string testoX = rm.GetString("Portata") + " " + valoreX + " [" + UmG + "]";
                         string testoY = rm.GetString("DeltaP") + " " + valoreY + " [" + UmDp + "]";
                         var loc = new Point(e.X + 10, e.Y);
-                        // The old tooltip is dropped and a new one created, so only one value box
+                        // The old tooltip is released and a new one created, so only one value box
                         // is visible at a time.
                         ClickToolTip.RemoveAll();
+                        ClickToolTip.Dispose();
                         ClickToolTip = new ToolTip();
                         ClickToolTip.Show(testoY + "\n" + testoX, (IWin32Window)GraficoDpcv, loc);
                     }

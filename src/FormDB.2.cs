@@ -74,17 +74,18 @@ namespace TorraZo
             //CALCOLO DPCV
             if (dgvR206C.Columns[e.ColumnIndex].Name == "CodiceValvolaR206C" || dgvR206C.Columns[e.ColumnIndex].Name == "PortataR206C" || dgvR206C.Columns[e.ColumnIndex].Name == "DpUnitaTerminaleR206C" || dgvR206C.Columns[e.ColumnIndex].Name == "DpMisuratoreEnergiaR206C")
             {
+                //Controllo Input Numerici
+                string[] arrColonne = { "QuantitaR206C", "DpUnitaTerminaleR206C", "DpMisuratoreEnergiaR206C", "PortataR206C" };
+                // Negative numbers in these columns are flipped to positive before the valve
+                // search reads the model.
+                if (e.RowIndex > -1)
+                    ControllaInputNumerici(dgvR206C, e.RowIndex, arrColonne);
+
                 // The search runs only when both the flow and the terminal-unit pressure drop are
                 // above zero. Otherwise flag stays false and the set-point fields below are
                 // cleared.
                 if (e.RowIndex > -1 && ProgettoDB.SistemiR206C[e.RowIndex].Portata > 0 && ProgettoDB.SistemiR206C[e.RowIndex].DpUnitaTerminale > 0)
                 {
-
-                    //Controllo Input Numerici
-                    string[] arrColonne = { "QuantitaR206C", "DpUnitaTerminaleR206C", "DpMisuratoreEnergiaR206C", "PortataR206C" };
-                    // Negative numbers in these columns are flipped to positive before the valve
-                    // search reads the model.
-                    ControllaInputNumerici(dgvR206C, e.RowIndex, arrColonne);
 
                     // Std and Near hold two separate candidate sets. Tag may carry text explaining
                     // why the working point was rejected.
@@ -102,13 +103,11 @@ namespace TorraZo
 
                 }
 
-                if (flag == false)
+                if (flag == false && e.RowIndex > -1)
                 {
                     // Events are unhooked while the cleared values are written, so these writes do
                     // not re-enter this handler. They are hooked again right after.
                     CancellaEventiTabPageRegolatorePressioneDifferenziale();
-                    // This writes to e.RowIndex, which is -1 only for a header, and the
-                    // column-name checks above already exclude that case for these columns.
                     dgvR206C.Rows[e.RowIndex].Cells["SetRegolazioneR206C"].Value = string.Empty;
                     dgvR206C.Rows[e.RowIndex].Cells["DpRegolatoR206C"].Value = 0;
                     ProgettoDB.SistemiR206C[e.RowIndex].hMinPompa = 0;
@@ -308,14 +307,15 @@ namespace TorraZo
             //CALCOLO DPCV
             if (dgvR206BC.Columns[e.ColumnIndex].Name == "CodiceValvolaB" || dgvR206BC.Columns[e.ColumnIndex].Name == "CodiceValvolaC" || dgvR206BC.Columns[e.ColumnIndex].Name == "PortataBC" || dgvR206BC.Columns[e.ColumnIndex].Name == "DpUnitaTerminaleBC" || dgvR206BC.Columns[e.ColumnIndex].Name == "DpMisuratoreEnergiaBC")
             {
+                //Controllo Input Numerici
+                string[] arrColonne = { "QuantitaBC", "DpUnitaTerminaleBC", "DpMisuratoreEnergiaBC", "PortataBC" };
+                if (e.RowIndex > -1)
+                    ControllaInputNumerici(dgvR206BC, e.RowIndex, arrColonne);
+
                 // The same guard as the single-valve case applies: the flow and the terminal Dp
                 // must both be positive.
                 if (e.RowIndex > -1 && ProgettoDB.SistemiR206BC[e.RowIndex].Portata > 0 && ProgettoDB.SistemiR206BC[e.RowIndex].DpUnitaTerminale > 0)
                 {
-
-                    //Controllo Input Numerici
-                    string[] arrColonne = { "QuantitaBC", "DpUnitaTerminaleBC", "DpMisuratoreEnergiaBC", "PortataBC" };
-                    ControllaInputNumerici(dgvR206BC, e.RowIndex, arrColonne);
 
                     // The candidate search uses only the R206C table. R206B is sized afterwards
                     // from that result.
@@ -334,7 +334,7 @@ namespace TorraZo
                     }
                 }
 
-                if (flag == false)
+                if (flag == false && e.RowIndex > -1)
                 {
                     // Events are unhooked while the selected set-points are cleared, so the
                     // clearing does not re-enter this handler.

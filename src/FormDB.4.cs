@@ -379,7 +379,7 @@ namespace TorraZo
 
         private bool IsPossibleToSave()
         {
-            if (textBoxProgetto.Text == string.Empty && textBoxRiferimento.Text == string.Empty)
+            if (textBoxProgetto.Text == string.Empty || textBoxRiferimento.Text == string.Empty)
             {
                 string msg = rmMessaggi.GetString("Per_salvare_è_necessario_compilare_i_riferimenti_del_ProgettoDB.");
                 MessageBox.Show(msg, PercorsiFileStringhe.HeaderMsgBox, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -429,11 +429,14 @@ namespace TorraZo
             fileDaCaricare = new System.Uri(fileDaCaricare).LocalPath;
             try
             {
-                FileStream fs = new FileStream(fileDaCaricare, FileMode.Open, FileAccess.Read);           
-                BinaryFormatter formatter = new BinaryFormatter();
-                ProgettoDB = (ProgettoBilanciamento)formatter.Deserialize(fs);
-                fs.Close();
-                fs.Dispose();
+                using (FileStream fs = new FileStream(fileDaCaricare, FileMode.Open, FileAccess.Read))
+                {
+                    // The file may name only a project's own types.
+                    BinaryFormatter formatter = new BinaryFormatter { Binder = new TipiProgettoBilanciamento() };
+                    ProgettoDB = (ProgettoBilanciamento)formatter.Deserialize(fs);
+                    fs.Close();
+                    fs.Dispose();
+                }
                 ProgettoDB.NomeFile = fileDaCaricare;
                 //setto la cartella corrente sulla directory del file caricato
                 string filedir = Path.GetDirectoryName(fileDaCaricare);
@@ -486,11 +489,21 @@ namespace TorraZo
             #endregion            
             ProgettoDB.UnitaMisura = ComboBoxUnitaDiMisura.Text;
             ProgettoDB.Lingua = ComboBoxLingue.Text;
-            FileStream fs = new FileStream(ProgettoDB.NomeFile, FileMode.Create, FileAccess.Write);
-            BinaryFormatter formatter = new BinaryFormatter();
-            formatter.Serialize(fs, ProgettoDB);
-            fs.Close();
-            fs.Dispose(); 
+            try
+            {
+                using (FileStream fs = new FileStream(ProgettoDB.NomeFile, FileMode.Create, FileAccess.Write))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Serialize(fs, ProgettoDB);
+                    fs.Close();
+                    fs.Dispose();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, PercorsiFileStringhe.HeaderMsgBox, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             this.Text = ProgettoDB.IdProgetto + " - " + ProgettoDB.Riferimento + " - TorraZo";
         }
         private void ForzaConvalidaValoriDataGridViews()
@@ -557,7 +570,8 @@ namespace TorraZo
             }
             else
             {
-                ProgettoDB.NomeFile = ProgettoDB.IdProgetto + " - " + ProgettoDB.Riferimento + ".gdb";
+                // Saved in the folder of the file the project came from or was last saved to.
+                ProgettoDB.NomeFile = Path.Combine(Path.GetDirectoryName(ProgettoDB.NomeFile), ProgettoDB.IdProgetto + " - " + ProgettoDB.Riferimento + ".gdb");
                 Salva(ProgettoDB.NomeFile);
             }
         }

@@ -29,7 +29,9 @@ namespace TorraZo
                     {
                         continue;
                     }
+                    // One row per clipboard line, however many values it holds.
                     numeroDiIncollati++;
+                    break;
                 }
             }
             int numeroColonnaCorrente = dgv.CurrentCell.ColumnIndex;

@@ -369,7 +369,8 @@ namespace TorraZo
             //Scrivo A CAPO la SOLUZIONE R206B
             //Controllo gli eventali inpu nelle 3 celle utili
 
-            CalcolaSistemaR206B(e.RowIndex);
+            if (e.RowIndex > -1)
+                CalcolaSistemaR206B(e.RowIndex);
             AggiornaStatoPulsanteStampa();
         }
 

@@ -41,9 +41,9 @@ namespace TorraZo
         {
             try
             {
-                XmlReader myXmlReader = XmlReader.Create(PercorsiFileStringhe.DbLingue, new XmlReaderSettings());
                 DataSet dataSetLingue = new DataSet();
-                dataSetLingue.ReadXml(myXmlReader);
+                using (XmlReader myXmlReader = XmlReader.Create(PercorsiFileStringhe.DbLingue, new XmlReaderSettings()))
+                    dataSetLingue.ReadXml(myXmlReader);
                 // Only the first table of the language XML is used. Its ID column becomes the
                 // SelectedValue that other methods use as a column name.
                 dtLingue = dataSetLingue.Tables[0];
@@ -190,12 +190,15 @@ namespace TorraZo
                 fileImg = fileImg + ".jpg";
                 if (File.Exists(PercorsiFileStringhe.PathImmagini + fileImg))
                 {
+                    img.Dispose();
                     img = new Bitmap(PercorsiFileStringhe.PathImmagini + fileImg);                    
                 }
             }
 
-            // Every image is scaled to 24 by 24 for display in the grid.
+            // Every image is scaled to 24 by 24 for display in the grid; the full-size one is released.
+            Bitmap originale = img;
             img = (Bitmap)RidimensionaImmagine.ResizeImmagine(img, 24, 24);
+            originale.Dispose();
 
             return img;            
         }
@@ -261,6 +264,7 @@ namespace TorraZo
 
                         FormChartDpcv ch = new FormChartDpcv(rmMessaggi, ProgettoDB.SistemiR206C[dgv.CurrentRow.Index]);
                         ch.ShowDialog();
+                        ch.Dispose();
                     }
                     ////______________ FORMATO 10 bar - 1,2 bar _________
                     else if (dgv.Equals(dgvR206BC))
@@ -274,6 +278,7 @@ namespace TorraZo
 
                         FormChartDpcv chartDpv = new FormChartDpcv(rmMessaggi, ProgettoDB.SistemiR206BC[dgv.CurrentRow.Index]);
                         chartDpv.ShowDialog();
+                        chartDpv.Dispose();
                     }
                 }
                 catch { }

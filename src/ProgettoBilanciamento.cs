@@ -161,4 +161,26 @@ namespace TorraZo
             return is_ok;
         }
     }
+
+    /// <summary>
+    /// The types a project file may name when it is opened: this program's own classes, the lists
+    /// that hold them and the articles' pictures. Any other type stops the load.
+    /// </summary>
+    class TipiProgettoBilanciamento : System.Runtime.Serialization.SerializationBinder
+    {
+        public override System.Type BindToType(string assemblyName, string typeName)
+        {
+            System.Type tipo = System.Type.GetType(typeName + ", " + assemblyName);
+            if (tipo == null || !Ammesso(tipo))
+                throw new System.Runtime.Serialization.SerializationException(typeName);
+            return tipo;
+        }
+
+        private static bool Ammesso(System.Type tipo)
+        {
+            if (tipo.IsGenericType)
+                return tipo.GetGenericTypeDefinition() == typeof(List<>) && Ammesso(tipo.GetGenericArguments()[0]);
+            return tipo.Assembly == typeof(ProgettoBilanciamento).Assembly || tipo == typeof(System.Drawing.Bitmap);
+        }
+    }
 }

@@ -278,6 +278,12 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>The top-left cell as text; this workbook keeps no formulas, so that is its value.</summary>
+        public dynamic Formula
+        {
+            get { return Convert.ToString((object)Value, System.Globalization.CultureInfo.InvariantCulture); }
+        }
+
         public dynamic Value2
         {
             get { return Value; }

@@ -103,6 +103,11 @@ namespace TorraZo.Tests
                 Application.DoEvents();
                 Assert.Equal(new[] { 100d, 200d, 300d }, db.Progetto.SistemiR206B.Select(s => s.Portata));
                 Assert.All(db.Progetto.SistemiR206B, s => Assert.Equal("R206BY003", s.Codice));
+                // A line of several values needs one row, not one per value.
+                db.Clic(dgv, dgv.Columns["PortataR206B"].Index, 2);
+                Clipboard.SetText("400\t450\r\n");
+                incolla.PerformClick();
+                Assert.Equal(3, db.Progetto.SistemiR206B.Count);
 
                 // Text pasted into the cell being edited stays once the page is left and shown again.
                 db.Clic(dgv, dgv.Columns["EtichettaR206B"].Index, 0);

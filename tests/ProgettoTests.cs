@@ -29,6 +29,8 @@ namespace TorraZo.Tests
                 Assert.Equal("Impianto 1 - Rossi", Assert.Single(proposte));
                 Assert.True(File.Exists(file));
                 File.Delete(file);
+                // Save writes to the project's own folder, wherever the current directory now is.
+                Directory.SetCurrentDirectory(Ambiente.CartellaNuova());
                 db.Controllo<ToolStripButton>("salvaToolStripButton").PerformClick();
                 Assert.True(File.Exists(file));
 
@@ -52,7 +54,17 @@ namespace TorraZo.Tests
                 Assert.Equal("Impianto 1 - Rossi - TorraZo", db.Form.Text);
             }
             using (var db = new FinestraDB(file))
+            {
                 Assert.Equal("L - 3", db.Griglia("dgvR206A").Rows[0].Cells["SetRegolazioneR206A"].Value);
+                // A file that cannot be written is reported, and the window stays open.
+                Directory.Delete(dir, true);
+                using (var dialoghi = new Dialoghi())
+                {
+                    db.Controllo<ToolStripButton>("salvaToolStripButton").PerformClick();
+                    Assert.Single(dialoghi.Testi);
+                }
+                Assert.False(File.Exists(file));
+            }
         }
 
         [Fact]
@@ -104,6 +116,10 @@ namespace TorraZo.Tests
         {
             string file = Path.Combine(Ambiente.CartellaNuova(), "altro.gdb");
             File.WriteAllText(file, "non un progetto");
+            // A file that names other types than a project's is refused before any is built.
+            string elenco = Path.Combine(Path.GetDirectoryName(file), "elenco.gdb");
+            using (var fs = File.Create(elenco))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new List<string> { "a" });
             using (var db = new FinestraDB())
             {
                 db.R206ACalcolata();
@@ -112,6 +128,11 @@ namespace TorraZo.Tests
                 {
                     db.Controllo<ToolStripButton>("apriToolStripButton").PerformClick();
                     Assert.StartsWith(Ambiente.Rm.GetString("Impossibile_caricare_il_file."), dialoghi.Testi.Last());
+                }
+                using (var dialoghi = new Dialoghi { Risposta = f => f.GetType().Name == "DialogForm" ? Dialoghi.ScegliFile(f, elenco) : DialogResult.OK })
+                {
+                    db.Controllo<ToolStripButton>("apriToolStripButton").PerformClick();
+                    Assert.EndsWith(typeof(List<string>).FullName, dialoghi.Testi.Last());
                 }
                 Assert.Same(progetto, db.Progetto);
                 Assert.Equal("L - 3", db.Griglia("dgvR206A").Rows[0].Cells["SetRegolazioneR206A"].Value);
@@ -177,6 +198,7 @@ namespace TorraZo.Tests
                 }
                 using (var dialoghi = new Dialoghi())
                 {
+                    riferimento.Text = "Rossi";
                     progetto.Text = "Impianto/1";
                     Assert.StartsWith(Ambiente.Rm.GetString("Carattere_non_valido._I_caratteri_speciali"), Assert.Single(dialoghi.Testi));
                     salvaConNome.PerformClick();
