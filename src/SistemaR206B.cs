@@ -75,8 +75,10 @@ namespace TorraZo
                 else
                     bmp = new Bitmap(path + @"No.jpg");
 
-                // 20 x 20 pixels, the size used for the status icon.
-                return (Bitmap)RidimensionaImmagine.ResizeImmagine(bmp, 20, 20);
+                // 20 x 20 pixels, the size used for the status icon; the full-size one is released.
+                Bitmap icona = (Bitmap)RidimensionaImmagine.ResizeImmagine(bmp, 20, 20);
+                bmp.Dispose();
+                return icona;
             }
         }
         //------------------------------------------------------------------
@@ -155,7 +157,7 @@ namespace TorraZo
         public void ConvertiUnitaDiMisura(string um1, string um2)
         {
             portata = Formule.ConvertiPortata(portata, um1, um2);
-            if (DpSuggerito != null)
+            if (!string.IsNullOrEmpty(DpSuggerito))
             {
                 // Expects exactly "min - max"; parsing uses the current culture's decimal
                 // separator, the same one ToString wrote it with.

@@ -130,9 +130,8 @@ namespace TorraZo
                 // Takes the largest Kv key, the fully open setting. When the table is empty,
                 // GetUpperBound returns -1, and that -1 would be used as Kv.
                 double lastKey = arr.Length > 0 ? arr[arr.GetUpperBound(0)] : arr.GetUpperBound(0);
-                // This uses portata in the current units, while dP has already been converted to
-                // kPa, so the sum is consistent only when the current unit is "l/h - kPa".
-                double dpMonte = Formule.CalcolaDeltaPconPortata_Kv(portata, lastKey);
+                // The drop comes in the current units and is moved into kPa, as dP has been.
+                double dpMonte = Formule.ConvertiPressione(Formule.CalcolaDeltaPconPortata_Kv(portata, lastKey), um, uIntl);
                 dP += dpMonte;
             }
             ValvolaR206C vlPattoFf = null;
@@ -182,8 +181,9 @@ namespace TorraZo
             // units and the Kv of the table.
             dpValvolaR206C = Formule.CalcolaDeltaPconPortata_Kv(portata, Kv);
             // Curve values are in kPa, so this puts the regulated drop back into the current
-            // units. It must run only once per calculation.
-            dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
+            // units. A kept previous value is already in them.
+            if (vlPattoFf != null || vlR206Cf != null)
+                dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
         }
 
 
@@ -365,8 +365,7 @@ namespace TorraZo
         }
 
         /// <summary>
-        /// Fields not listed here, such as dpValvolaR206C and dpValvolaR206B, are not converted and
-        /// remain in the previous units.
+        /// Every stored flow and drop is moved into the new units.
         /// </summary>
         public void ConvertiUnitaDiMisura(string um1, string um2)
         {
@@ -374,6 +373,8 @@ namespace TorraZo
             this.dpUnitaTerminale = Formule.ConvertiPressione(this.dpUnitaTerminale, um1, um2);
             this.dpMisuratoreEnergia = Formule.ConvertiPressione(this.dpMisuratoreEnergia, um1, um2);
             this.dpRegolazioneR206C = Formule.ConvertiPressione(this.dpRegolazioneR206C, um1, um2);
+            this.dpValvolaR206C = Formule.ConvertiPressione(this.dpValvolaR206C, um1, um2);
+            this.dpValvolaR206B = Formule.ConvertiPressione(this.dpValvolaR206B, um1, um2);
             this.hMinPompa = Formule.ConvertiPressione(this.hMinPompa, um1, um2);
         }
         #endregion

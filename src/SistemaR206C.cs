@@ -125,8 +125,9 @@ namespace TorraZo
             }
             dpValvolaR206C = Formule.CalcolaDeltaPconPortata_Kv(portata, Kv);
             // Converted before summing, so the body drop and the regulated drop share the current
-            // units.
-            dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
+            // units. A kept previous value is already in them.
+            if (vlPattoFf != null || vlR206Cf != null)
+                dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
             double dpDpcv = dpValvolaR206C + dpRegolazioneR206C;
             // True: the controller holds the terminal drop, so only the meter drop is added.
             hMinPompa = CalcolaHminPompa(dpDpcv, true);
@@ -235,7 +236,7 @@ namespace TorraZo
         }
 
         /// <summary>
-        /// dpValvolaR206C is not converted here, although it is stored in the current units.
+        /// Every stored flow and drop is moved into the new units.
         /// </summary>
         public void ConvertiUnitaDiMisura(string um1, string um2)
         {
@@ -243,6 +244,7 @@ namespace TorraZo
             this.dpUnitaTerminale = Formule.ConvertiPressione(this.dpUnitaTerminale, um1, um2);
             this.dpMisuratoreEnergia = Formule.ConvertiPressione(this.dpMisuratoreEnergia, um1, um2);
             this.dpRegolazioneR206C = Formule.ConvertiPressione(this.dpRegolazioneR206C, um1, um2);
+            this.dpValvolaR206C = Formule.ConvertiPressione(this.dpValvolaR206C, um1, um2);
             this.hMinPompa = Formule.ConvertiPressione(this.hMinPompa, um1, um2);
         }
     }

@@ -25,9 +25,9 @@ namespace TorraZo
             // kint ends as the index of the first point to the right of Xnoto. Example with
             // abscissae {100, 200, 400} and Xnoto 250: lowP 200, kint 2, l 50, r 200 - 50 = 150.
             int kint = 1;   // intervallo nel quale calcolare X
-            // The search starts from 0, so only positive abscissae are ever taken as the left
-            // point.
-            double lowP = 0;       // X del punto precedente
+            // The search starts from the first abscissa, which is the left point of the first
+            // interval.
+            double lowP = Ascisse[0];       // X del punto precedente
             double l;   // X agcente
             double r;   // X seguente
             for (int i = 0; i < Ascisse.Length; i++)

@@ -239,7 +239,7 @@ namespace TorraZo
             SetRegDR.Add(4700, new string[] { "30", "1.5" });    //set di regolazione
             SetRegDR.Add(5600, new string[] { "30", "2" });    //set di regolazione
             SetRegDR.Add(8400, new string[] { "30", "3" });    //set di regolazione
-            SetRegDR.Add(1120, new string[] { "30", "4" });    //set di regolazione
+            SetRegDR.Add(11200, new string[] { "30", "4" });    //set di regolazione
             SetRegDR.Add(14000, new string[] { "30", "5" });    //set di regolazione
             SetRegDR.Add(16800, new string[] { "30", "6" });    //set di regolazione
             SetRegDR.Add(19600, new string[] { "30", "7" });    //set di regolazione
@@ -392,7 +392,7 @@ namespace TorraZo
             SetRegDR.Add(8449, new string[] { "16", "2.8" });     //set di regolazione
             SetRegDR.Add(8777, new string[] { "16", "2.9" });     //set di regolazione
             SetRegDR.Add(9098, new string[] { "16", "3.0" });     //set di regolazione
-            SetRegDR.Add(4913, new string[] { "16", "3.1" });     //set di regolazione
+            SetRegDR.Add(9413, new string[] { "16", "3.1" });     //set di regolazione
             SetRegDR.Add(9721, new string[] { "16", "3.2" });     //set di regolazione
             SetRegDR.Add(10021, new string[] { "16", "3.3" });     //set di regolazione
             SetRegDR.Add(10314, new string[] { "16", "3.4" });     //set di regolazione
@@ -439,7 +439,7 @@ namespace TorraZo
             SetRegDR.Add(8449, new string[] { "16", "2.8" });     //set di regolazione
             SetRegDR.Add(8777, new string[] { "16", "2.9" });     //set di regolazione
             SetRegDR.Add(9098, new string[] { "16", "3.0" });     //set di regolazione
-            SetRegDR.Add(4913, new string[] { "16", "3.1" });     //set di regolazione
+            SetRegDR.Add(9413, new string[] { "16", "3.1" });     //set di regolazione
             SetRegDR.Add(9721, new string[] { "16", "3.2" });     //set di regolazione
             SetRegDR.Add(10021, new string[] { "16", "3.3" });     //set di regolazione
             SetRegDR.Add(10314, new string[] { "16", "3.4" });     //set di regolazione

@@ -48,7 +48,8 @@ namespace TorraZo
             string unitaAttuale = UnitaDiMisura.UnitaCorrente;
             string unitaStandard = "l/h - kPa";
             double portataInStandard = Formule.ConvertiPortata(g, unitaStandard, unitaAttuale);
-            double dpNuovaPortata = Formule.CalcolaDeltaPconPortata_Kv(portataInStandard, kv);
+            // The drop comes in the current units; dP is in kPa.
+            double dpNuovaPortata = Formule.ConvertiPressione(Formule.CalcolaDeltaPconPortata_Kv(portataInStandard, kv), unitaAttuale, unitaStandard);
             double minDPPortata = 1.5 * dP;
             if (!(dpNuovaPortata > minDPPortata))
                 return false;

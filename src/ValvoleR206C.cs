@@ -241,12 +241,13 @@ namespace TorraZo
             sortedDict.Add(1000, 47.5);
             ListaRegolazioni.Add(new TabellaRegR206C(giri, sortedDict));
 
+            // H - 8 lies halfway between H - 7 and H - 9.
             giri = "H - 8";
             sortedDict = new SortedDictionary<double, double>();
-            sortedDict.Add(200, 36);
-            sortedDict.Add(300, 35);
-            sortedDict.Add(600, 32);
-            sortedDict.Add(1000, 22);
+            sortedDict.Add(200, 66);
+            sortedDict.Add(300, 65);
+            sortedDict.Add(600, 62.25);
+            sortedDict.Add(1000, 52.25);
             ListaRegolazioni.Add(new TabellaRegR206C(giri, sortedDict));
 
             giri = "H - 9";

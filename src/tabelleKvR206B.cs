@@ -563,8 +563,7 @@ namespace TorraZo
             KvSet.Add(704, "18");
             l.Add(new TabellaKvR206B(cod, KvSet));
 
-            // Settings 2 to 10. Since the dictionary is ordered by Kv rather than by setting, the
-            // entry for setting 9 (500) comes before setting 5 (514) when iterated.
+            // Settings 2 to 10, with Kv rising from 178 to 812.
             cod = "R206BY225";
             KvSet = new SortedDictionary<double, string>();
             KvSet.Add(178, "2");
@@ -574,7 +573,7 @@ namespace TorraZo
             KvSet.Add(588, "6");
             KvSet.Add(649, "7");
             KvSet.Add(731, "8");
-            KvSet.Add(500, "9");
+            KvSet.Add(800, "9");
             KvSet.Add(812, "10");
             l.Add(new TabellaKvR206B(cod, KvSet));
 

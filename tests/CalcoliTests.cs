@@ -38,6 +38,22 @@ namespace TorraZo.Tests
                 Assert.Equal(25d, Cella(dgv, "DpMinimoValvolaR206A"));
                 Assert.Equal(10d + 5d + 25d, Cella(dgv, "HminPompaR206A"));
                 Assert.True(db.Controllo<ToolStripDropDownButton>("stampaDropDownButton").Enabled);
+
+                // Rows of the larger valves in flow order: DN65 (R206AY306) at 10000 l/h takes row 11200, setting 4;
+                // 1 1/2" and 2" (R206AY057, R206AY058) at 9300 l/h take row 9413, setting 3.1.
+                foreach (var (misura, descrizione, portata, set) in new[] {
+                    ("DN65", "Valvola dinamica flangiata DN65", "10000", "4"),
+                    ("1 1/2\"", "Valvola dinamica a cartuccia 1 1/2\"", "9300", "3.1"),
+                    ("2\"", "Valvola dinamica a cartuccia 2\"", "9300", "3.1") })
+                {
+                    using (new Dialoghi())
+                    {
+                        db.Scegli(dgv, 0, "SizeR206A", misura);
+                        db.Scegli(dgv, 0, "DescrizioneR206A", descrizione);
+                    }
+                    db.Scrivi(dgv, 0, "PortataR206A", portata);
+                    Assert.Equal(set, Cella(dgv, "SetRegolazioneR206A"));
+                }
             }
         }
 
@@ -83,6 +99,13 @@ namespace TorraZo.Tests
                 var autorita = (Bitmap)Cella(dgv, "VerificaAutoritaR206B");
                 Assert.True(autorita.GetPixel(5, 5).G > autorita.GetPixel(5, 5).R);
                 Assert.Equal(15 + dpValvola, (double)Cella(dgv, "HminPompaR206B"), 6);
+
+                // DN250 (R206BY225): Kv = 51005 / (101 * sqrt 1) = 505 lies between settings 4 (Kv 410) and 5 (Kv 514).
+                db.Scegli(dgv, 0, "SizeR206B", "DN250");
+                Assert.Equal("R206BY225", Cella(dgv, "CodiceValvolaR206B"));
+                db.Scrivi(dgv, 0, "PortataR206B", "51005");
+                db.Scrivi(dgv, 0, "DpDaOttenereR206B", "1");
+                Assert.Equal("4", Cella(dgv, "SetRegolazioneR206B"));
             }
         }
 
@@ -100,6 +123,11 @@ namespace TorraZo.Tests
                 Assert.Equal("L - 1", Cella(dgv, "SetRegolazioneR206C"));
                 Assert.Equal(12d, (double)Cella(dgv, "DpRegolatoR206C"), 6);
                 Assert.Equal(Math.Pow(300 / (101 * 2.5), 2) + 12, (double)Cella(dgv, "HminPompaR206C"), 6);
+
+                // At 65 kPa only the upper curves hold the point: H - 8 reads 65 kPa at 300 l/h, between H - 7 (60) and H - 9 (70).
+                db.Scrivi(dgv, 0, "DpUnitaTerminaleR206C", "65");
+                Assert.Equal("H - 8", Cella(dgv, "SetRegolazioneR206C"));
+                Assert.Equal(65d, (double)Cella(dgv, "DpRegolatoR206C"), 6);
             }
         }
 
@@ -123,6 +151,18 @@ namespace TorraZo.Tests
                 Assert.Equal(string.Empty, Cella(dgv, "SetRegolazioneR206C"));
                 Assert.Equal(0d, Cella(dgv, "DpRegolatoR206C"));
                 Assert.Equal(0d, Cella(dgv, "HminPompaR206C"));
+
+                // In mm of water the body's drop at the flow is still checked against 1.5 times the set-point:
+                // at 10000 l/h Kv 25 gives (10000 / 2525)^2 = 15.7 kPa, below 1.5 * 20 kPa.
+                var unita = db.Controllo<ComboBox>("ComboBoxUnitaDiMisura");
+                db.Scelta(unita, unita.Items.IndexOf("l/h - mm.c.a."));
+                using (var dialoghi = new Dialoghi())
+                {
+                    db.Scrivi(dgv, 0, "DpUnitaTerminaleR206C", (20 * 102).ToString());
+                    db.Scrivi(dgv, 0, "PortataR206C", "10000");
+                    Assert.StartsWith(Ambiente.Rm.GetString("Working_point_out_of_range"), dialoghi.Testi.Last());
+                }
+                Assert.Equal(string.Empty, Cella(dgv, "SetRegolazioneR206C"));
             }
         }
 
@@ -147,6 +187,14 @@ namespace TorraZo.Tests
                 Assert.Equal("70", Cella(dgv, "SetDiRegolazioneSelezionatoR206B"));
                 double atteso = Math.Pow(300 / (101 * 1.71), 2) + Math.Pow(300 / (101 * 2.5), 2) + 12;
                 Assert.Equal(atteso, (double)Cella(dgv, "HminPompaBC"), 6);
+
+                // In mm of water the tap's drop is added in the same units as the terminal's.
+                var unita = db.Controllo<ComboBox>("ComboBoxUnitaDiMisura");
+                db.Scelta(unita, unita.Items.IndexOf("l/h - mm.c.a."));
+                db.Scrivi(dgv, 0, "DpUnitaTerminaleBC", "0");
+                db.Scrivi(dgv, 0, "DpUnitaTerminaleBC", (10 * 102).ToString());
+                Assert.Equal("L - 1", Cella(dgv, "SetDiRegolazioneSelezionatoR206C"));
+                Assert.Equal(atteso * 102, (double)Cella(dgv, "HminPompaBC"), 6);
             }
         }
     }
