@@ -434,8 +434,6 @@ namespace TorraZo
                     // The file may name only a project's own types.
                     BinaryFormatter formatter = new BinaryFormatter { Binder = new TipiProgettoBilanciamento() };
                     ProgettoDB = (ProgettoBilanciamento)formatter.Deserialize(fs);
-                    fs.Close();
-                    fs.Dispose();
                 }
                 ProgettoDB.NomeFile = fileDaCaricare;
                 //setto la cartella corrente sulla directory del file caricato
@@ -495,8 +493,6 @@ namespace TorraZo
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
                     formatter.Serialize(fs, ProgettoDB);
-                    fs.Close();
-                    fs.Dispose();
                 }
             }
             catch (Exception ex)
