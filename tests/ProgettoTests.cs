@@ -56,7 +56,9 @@ namespace TorraZo.Tests
             using (var db = new FinestraDB(file))
             {
                 Assert.Equal("L - 3", db.Griglia("dgvR206A").Rows[0].Cells["SetRegolazioneR206A"].Value);
-                // A file that cannot be written is reported, and the window stays open.
+                // A file that cannot be written is reported, and the window stays open. The current
+                // directory, set to the opened file's folder, is moved first so later tests keep a live one.
+                Directory.SetCurrentDirectory(Ambiente.CartellaNuova());
                 Directory.Delete(dir, true);
                 using (var dialoghi = new Dialoghi())
                 {
