@@ -215,6 +215,15 @@ namespace TorraZo
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Builds every control. Each container is suspended or put in BeginInit before its
         /// properties are set and resumed or ended only after all children are added, so layout

@@ -180,13 +180,5 @@ namespace TorraZo
             RicaricaComboBoxCellsInDgv(dgv, dtComboBoxR206B, colonnaCombo_CodiceValvolaR206B, colonnaCombo_CodiceValvolaR206BC,colonnaCombo_SistemaR206B);
             RicaricaComboBoxCellsInDgv(dgv, dtComboBoxR206C, colonnaCombo_CodiceValvolaR206C, colonnaCombo_CodiceValvolaR206BC, colonnaCombo_SistemaR206C);
         }
-            protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
