@@ -65,7 +65,7 @@ namespace TorraZo
             Progetto = progettoDB;
             IdLingua = idLingua;
 
-			//Ottengo dalle unità di misura attuali i valori di FnG e FnP da passare come stringa a ShortStringR410
+			//Ottengo dalle unità di misura attuali i valori di FnG e FnP da passare come formati numerici di Excel
 			FnG = UnitaDiMisura.GetNumberFormatPerExcel(UnitaDiMisura.FnG);
 			FnP = UnitaDiMisura.GetNumberFormatPerExcel(UnitaDiMisura.FnP);
 
@@ -152,7 +152,7 @@ namespace TorraZo
 			//  D10     <- qui c'è una formula da conservare
 			//  E10     quantità
 
-			string f_ = ws.Range["D" + 10.ToString()].Formula;
+			string formulaD10 = ws.Range["D10"].Formula;
 
 			float sizeImmagine = 50;
 
@@ -163,7 +163,7 @@ namespace TorraZo
 					nRow,
 					art.Codice,
 					art.Descrizione,
-					f_,
+					formulaD10,
 					art.Quantita,
                     String.Empty
 				};
@@ -175,7 +175,7 @@ namespace TorraZo
 				//inseriamo le formule senza copiare la formattazione
 				ws.Range["A10", "H10"].Copy();
 				ws.Range["A" + nRiga.ToString(), "H" + nRiga.ToString()].PasteSpecial(XlPasteType.xlPasteFormats, XlPasteSpecialOperation.xlPasteSpecialOperationNone, false, false); //sistemo
-				ws.Range["G" + 10.ToString()].Copy();
+				ws.Range["G10"].Copy();
                 ws.Range["G" + nRiga.ToString()].PasteSpecial(XlPasteType.xlPasteFormulasAndNumberFormats, XlPasteSpecialOperation.xlPasteSpecialOperationNone, false, false);
                 //cambiamo l'altezza della riga
 				ws.Range["A" + nRiga.ToString()].EntireRow.RowHeight = sizeImmagine + (4.0f * 2);
@@ -239,44 +239,44 @@ namespace TorraZo
 		}
 
 		/// <summary>
-		/// Tutte le valvole che richiedono un'accessorio5
+		/// Le valvole R206A con i loro accessori e sub-accessori
 		/// </summary>
 		private void AggiungiValvoleR206A()
 		{
-			List<Articolo> EA = new List<Articolo>();
-			List<Articolo> AA = new List<Articolo>();
+			List<Articolo> ElencoR206A = new List<Articolo>();
+			List<Articolo> ElencoAccessoriR206A = new List<Articolo>();
 			foreach (SistemaR206A r206A in Progetto.SistemiR206A)
 			{
-				Articolo nRV = new Articolo();
-				nRV.Codice = r206A.Codice;
-				nRV.Descrizione = r206A.Descrizione;
-				nRV.Quantita = r206A.Quantita;
-				EA.Add(nRV);
+				Articolo nR206A = new Articolo();
+				nR206A.Codice = r206A.Codice;
+				nR206A.Descrizione = r206A.Descrizione;
+				nR206A.Quantita = r206A.Quantita;
+				ElencoR206A.Add(nR206A);
 
 				// Every accessory of each system is listed, whatever its quantity. Zero quantities
 				// are removed later, during merging.
-				AA.AddRange(r206A.AccessoriR206A); //Notare che sono tutti gli accessori associati
+				ElencoAccessoriR206A.AddRange(r206A.AccessoriR206A); //Notare che sono tutti gli accessori associati
 			}
 
-			List<Articolo> SateliteAccessorio5 = new List<Articolo>();
-			foreach (Articolo der in AA)
+			List<Articolo> ElencoSubAccessori = new List<Articolo>();
+			foreach (Articolo accessorio in ElencoAccessoriR206A)
 			{
 				// An accessory with an empty or missing lookup result gets no extra sub-accessory.
-				string AtrovatoC = Fdb.InterrogaDataBase("AccessoriR206A.xml", "accessorio", "Codice", der.Codice, "Accessorio");
-				if (!string.IsNullOrEmpty(AtrovatoC))
+				string codiceSubAccessorio = Fdb.InterrogaDataBase("AccessoriR206A.xml", "accessorio", "Codice", accessorio.Codice, "Accessorio");
+				if (!string.IsNullOrEmpty(codiceSubAccessorio))
 				{
-					Articolo nA = new Articolo();
-					nA.Codice = AtrovatoC;
-					nA.Descrizione = Fdb.InterrogaDataBase("SubAccessori.xml", "subAccessorio", "Codice", AtrovatoC, this.IdLingua);
+					Articolo nSubAccessorio = new Articolo();
+					nSubAccessorio.Codice = codiceSubAccessorio;
+					nSubAccessorio.Descrizione = Fdb.InterrogaDataBase("SubAccessori.xml", "subAccessorio", "Codice", codiceSubAccessorio, this.IdLingua);
 					// A sub-accessory takes the quantity of the accessory it belongs to.
-					nA.Quantita = der.Quantita;
-					SateliteAccessorio5.Add(nA);
+					nSubAccessorio.Quantita = accessorio.Quantita;
+					ElencoSubAccessori.Add(nSubAccessorio);
 				}
 			}
 
-			this.ElencoMateriali.AddRange(EA);
-			this.ElencoMateriali.AddRange(AA);
-			this.ElencoMateriali.AddRange(SateliteAccessorio5);
+			this.ElencoMateriali.AddRange(ElencoR206A);
+			this.ElencoMateriali.AddRange(ElencoAccessoriR206A);
+			this.ElencoMateriali.AddRange(ElencoSubAccessori);
 
 
 		}
@@ -286,7 +286,7 @@ namespace TorraZo
 		/// </summary>
 		private void AggiungiValvoleR206B()
 		{
-			List<Articolo> ElencoValvolePerDistaccatore = new List<Articolo>();
+			List<Articolo> ElencoR206B = new List<Articolo>();
 			foreach (SistemaR206B r206b in Progetto.SistemiR206B)
 			{
 				// Systems with zero quantity are skipped, so they never reach the parts list.
@@ -296,9 +296,9 @@ namespace TorraZo
 				nR206B.Codice = r206b.Codice;
 				nR206B.Descrizione = r206b.Descrizione;
 				nR206B.Quantita = r206b.Quantita;
-				ElencoValvolePerDistaccatore.Add(nR206B);
+				ElencoR206B.Add(nR206B);
 			}
-			ElencoMateriali.AddRange(ElencoValvolePerDistaccatore);
+			ElencoMateriali.AddRange(ElencoR206B);
 		}
 
 		/// <summary>
@@ -306,7 +306,7 @@ namespace TorraZo
 		/// </summary>
 		private void AggiungiValvoleR206C()
 		{
-			List<Articolo> ElencoValvolePerCronotermostato = new List<Articolo>();
+			List<Articolo> ElencoR206C = new List<Articolo>();
 			foreach (SistemaR206C r206c in Progetto.SistemiR206C)
 			{
 				if (r206c.Quantita == 0)
@@ -315,9 +315,9 @@ namespace TorraZo
 				nR206C.Codice = r206c.Codice;
 				nR206C.Descrizione = r206c.Descrizione;
 				nR206C.Quantita = r206c.Quantita;
-				ElencoValvolePerCronotermostato.Add(nR206C);
+				ElencoR206C.Add(nR206C);
 			}
-			ElencoMateriali.AddRange(ElencoValvolePerCronotermostato);
+			ElencoMateriali.AddRange(ElencoR206C);
 		}
 
 		/// <summary>
@@ -329,7 +329,6 @@ namespace TorraZo
 			List<Articolo> ElencoR206B = new List<Articolo>();
 			//materiali R206C
 			List<Articolo> ElencoR206C = new List<Articolo>();
-			//Visualizzaz vavlele per distaccatore
 			foreach (SistemaR206BC r206bc in Progetto.SistemiR206BC)
 			{
 				//Se una coppia è vuota non va stampata.
@@ -343,7 +342,6 @@ namespace TorraZo
 				nR206B.Descrizione = r206bc.DescrizioneR206B;
 				nR206B.Quantita = r206bc.Quantita;
 				ElencoR206B.Add(nR206B);
-				//Visualizzaz valvole per cronoytermostato
 				Articolo nR206C = new Articolo();
 				nR206C.Codice = r206bc.CodiceR206C;
 				nR206C.Descrizione = r206bc.DescrizioneR206C;
@@ -375,12 +373,12 @@ namespace TorraZo
 			{
 				// Matching is by exact code. The first occurrence keeps its description and its
 				// position in the list.
-				Articolo falsoArticolosiTrovato = ListaFinale.FirstOrDefault(x => x.Codice == articolo.Codice);
-				if (falsoArticolosiTrovato != null)
+				Articolo articoloGiaInLista = ListaFinale.FirstOrDefault(x => x.Codice == articolo.Codice);
+				if (articoloGiaInLista != null)
 				{
 					// Quantities are summed into the copy stored in ListaFinale. For example, two
 					// entries of the same code with quantities 3 and 2 give one entry of 5.
-					falsoArticolosiTrovato.Quantita += articolo.Quantita;
+					articoloGiaInLista.Quantita += articolo.Quantita;
 				}
 				else
 				{
@@ -404,12 +402,12 @@ namespace TorraZo
 				object[] Righe = new object[] {
 					r206a.Etichetta,
 					r206a.Codice,
-					(object)r206a.Quantita,
+					r206a.Quantita,
 					r206a.Size,
 					r206a.Descrizione,
-					(object)r206a.Portata,
+					r206a.Portata,
 					r206a.SetDiRegolazioneSelezionato,
-					(object)r206a.HminPompa,
+					r206a.HminPompa,
 				};
 				ws.Range["A" + nRiga.ToString(), "H" + nRiga.ToString()].Value2 = Righe;
 				//Formattazione ad unità di misura per F e H rispettivamente
@@ -436,12 +434,12 @@ namespace TorraZo
 				object[] Righe = new object[] {
 					r206b.Etichetta,
 					r206b.Codice,
-					(object)r206b.Quantita,
+					r206b.Quantita,
 					r206b.Size,
 					r206b.Descrizione,
-					(object)r206b.Portata,
+					r206b.Portata,
 					r206b.SetDiRegolazioneSelezionato,
-					(object)r206b.HminPompa,
+					r206b.HminPompa,
 				};
 				ws.Range["A" + nRiga.ToString(), "H" + nRiga.ToString()].Value2 = Righe;
 				//Formattazione ad unità di misura per F e H rispettivamente
@@ -469,12 +467,12 @@ namespace TorraZo
 				object[] Righe = new object[] {
 					r206c.Etichetta,
 					r206c.Codice,
-					(object)r206c.Quantita,
+					r206c.Quantita,
 					r206c.Size,
 					r206c.Descrizione,
-					(object)r206c.Portata,
+					r206c.Portata,
 					r206c.SetDiRegolazioneSelezionato,
-					(object)r206c.HminPompa,
+					r206c.HminPompa,
 				};
 				ws.Range["A" + nRiga.ToString(), "H" + nRiga.ToString()].Value2 = Righe;
 				//Formattazione ad unità di misura per F e H rispettivamente
@@ -506,7 +504,7 @@ namespace TorraZo
 			{
 				object[] Righe = new object[] {
 					r206bc.Etichetta,
-					(object)r206bc.Quantita,
+					r206bc.Quantita,
 					r206bc.Size,
 					r206bc.DescrizioneR206B,
 					r206bc.CodiceR206B,
@@ -514,8 +512,8 @@ namespace TorraZo
 					r206bc.DescrizioneR206C,
 					r206bc.CodiceR206C,
 					r206bc.SetDiRegolazioneSelezionatoR206C,
-					(object)r206bc.Portata,
-					(object)r206bc.HminPompa,
+					r206bc.Portata,
+					r206bc.HminPompa,
 				};
 				ws.Range["A" + nRiga.ToString(), "K" + nRiga.ToString()].Value2 = Righe;
 				//Formattazione ad unità di misura per J e K rispettivamente
@@ -594,10 +592,10 @@ namespace TorraZo
         {
             // If several Excel processes are running, the first one found is brought forward, and
             // it may not be the one created here.
-            System.Diagnostics.Process[] prcessi = System.Diagnostics.Process.GetProcessesByName(ApplicazioneOffice.ToUpper());
-            if (prcessi.Length > 0)
+            System.Diagnostics.Process[] processi = System.Diagnostics.Process.GetProcessesByName(ApplicazioneOffice.ToUpper());
+            if (processi.Length > 0)
             {
-                SetForegroundWindow(prcessi[0].MainWindowHandle);
+                SetForegroundWindow(processi[0].MainWindowHandle);
             }
         }
 
