@@ -94,7 +94,7 @@ namespace TorraZo
         {
             // Table data is stored in l/h and kPa and converted to the current units point by
             // point.
-            string unitaOrigine = "l/h - kPa";
+            string unitaOrigine = UnitaDiMisura.UnitaStandard;
             string unitaDestinazione = UnitaDiMisura.UnitaCorrente;
 
             // Pulisco gli oggetti grafici
@@ -159,11 +159,11 @@ namespace TorraZo
             // Valutazione della pressione minima e massima per dimensionare il grafico, in base all'ultima
             // tabella di regolazione della valvola
             int indice = valvola.TabelleDiRegR206C.Count;
-            var tabellaRegMasima = valvola.TabelleDiRegR206C[indice - 1];
-            double[] dpBar = tabellaRegMasima.TabellaRegolazioneR206C.Values.ToArray();
-            double minX = (double)dpBar.Min();
+            var tabellaRegMassima = valvola.TabelleDiRegR206C[indice - 1];
+            double[] dpBar = tabellaRegMassima.TabellaRegolazioneR206C.Values.ToArray();
+            double minX = dpBar.Min();
             minX = Formule.ConvertiPressione(minX, unitaOrigine, unitaDestinazione);
-            double maxX = (double)dpBar.Max();
+            double maxX = dpBar.Max();
             maxX = Formule.ConvertiPressione(maxX, unitaOrigine, unitaDestinazione);
 
             // Impostazione più di dettaglio del grafico

@@ -126,7 +126,7 @@ namespace TorraZo
 			dgvArticoliDaCatalogo.DataError += new DataGridViewDataErrorEventHandler(dgvArticoliDaCatalogo_DataError);
 			dgvArticoliDaCatalogo.CellValueChanged += new DataGridViewCellEventHandler(dgvArticoliDaCatalogo_CellValueChanged);
 		}
-		private void CancellaEventiTabPageTabPageCatalogo()
+		private void CancellaEventiTabPageCatalogo()
 		{
 			txtBoxCercaCodice.TextChanged -= new EventHandler(txtBoxCercaCodice_TextChanged);
 			txtBoxCercaDescrizione.TextChanged -= new EventHandler(txtBoxCercaDescrizione_TextChanged);
@@ -344,9 +344,9 @@ namespace TorraZo
 			// Pulisco la combo
 			cell.Items.Clear();
 			// Costruisco la lista
-			List<string> lis = DataTableColumnToList(dt, idLingua);
+			List<string> lista = DataTableColumnToList(dt, idLingua);
 			// Carico gli elementi della lista
-			foreach (string s in lis)
+			foreach (string s in lista)
 			{
 				cell.Items.Add(s);
 			}
@@ -474,9 +474,9 @@ namespace TorraZo
 				var size = dgvr.Cells["SizeR206A"].Value.ToString();
 				// CopyToDataTable throws InvalidOperationException when no row matches, so every
 				// size shown in a grid row must exist in dtR206A.
-				var Tmp = dtR206A.AsEnumerable().Where(r => r.Field<string>("SizeR206A") == size).CopyToDataTable();
+				var dtFiltrata = dtR206A.AsEnumerable().Where(r => r.Field<string>("SizeR206A") == size).CopyToDataTable();
 				var c = dgvr.Cells["DescrizioneR206A"] as DataGridViewComboBoxCell;
-				CaricaComboCellConLista(c, Tmp, idLingua);
+				CaricaComboCellConLista(c, dtFiltrata, idLingua);
 				// Picks the first description for the size, so the item the user chose before is
 				// replaced by the first entry in the new language. Items must not be empty.
 				c.Value = c.Items[0].ToString();
@@ -484,8 +484,8 @@ namespace TorraZo
 			// Sincronizzo la struttura dati
 			foreach (var r206A in ProgettoDB.SistemiR206A)
 			{
-				string linq = $"Codice = '{r206A.Codice}'";
-				DataRow[] dr = dtR206A.Select(linq);
+				string filtro = $"Codice = '{r206A.Codice}'";
+				DataRow[] dr = dtR206A.Select(filtro);
 				// dr[0] needs a match: each Codice held in the project must be present in dtR206A,
 				// or this throws IndexOutOfRangeException.
 				r206A.Descrizione = dr[0].Field<string>(idLingua);
@@ -521,8 +521,8 @@ namespace TorraZo
 			// Sincronizzo la struttura dati
 			foreach (var r206B in ProgettoDB.SistemiR206B)
 			{
-				string linq = $"Codice = '{r206B.Codice}'";
-				DataRow[] dr = dtR206B.Select(linq);
+				string filtro = $"Codice = '{r206B.Codice}'";
+				DataRow[] dr = dtR206B.Select(filtro);
 				r206B.Descrizione = dr[0].Field<string>(idLingua);
 			}
 			// Ripristino la gestione standard degli errori
@@ -547,8 +547,8 @@ namespace TorraZo
 			// Sincronizzo la struttura dati
 			foreach (var r206C in ProgettoDB.SistemiR206C)
 			{
-				string linq = $"Codice = '{r206C.Codice}'";
-				DataRow[] dr = dtR206C.Select(linq);
+				string filtro = $"Codice = '{r206C.Codice}'";
+				DataRow[] dr = dtR206C.Select(filtro);
 				r206C.Descrizione = dr[0].Field<string>(idLingua);
 			}
 			// Ripristino la gestione standard degli errori

@@ -113,7 +113,7 @@ namespace TorraZo
             if (isRiferimentoSystemValue)
                 ProgettoDB.Riferimento = rmMessaggi.GetString("RifProgettista");
 
-            ScriviHederTextTabPage();
+            ScriviHeaderTextTabPage();
             ScriviHeaderTextDgvR206A();
             ScriviHeaderTextDgvAccessoriR206A();
             ScriviHeaderTextDgvR206B();
@@ -238,7 +238,7 @@ namespace TorraZo
             dgvArticoliDaCatalogo.Columns["ImmagineArticoloDaCatalogo"].HeaderText = string.Empty;
         }
 
-        private void ScriviHederTextTabPage()
+        private void ScriviHeaderTextTabPage()
         {
             tabPageSchema.Text = rmMessaggi.GetString("tabSchema");
             tabPageR206B.Text = rmMessaggi.GetString("tabBilanciamentoStatico");
@@ -527,8 +527,8 @@ namespace TorraZo
             if (!IsPossibleToSave())
                 return;
             // impedisce il salvataggio in una cartella ProgettoDB di rilevanza di sistema (program files o windows)
-            string headercolato = rmMessaggi.GetString("RifProgetto") + " - " + rmMessaggi.GetString("RifProgettista");
-            if (string.IsNullOrEmpty(ProgettoDB.NomeFile) || ProgettoDB.NomeFile == headercolato)
+            string nomeFileDiDefault = rmMessaggi.GetString("RifProgetto") + " - " + rmMessaggi.GetString("RifProgettista");
+            if (string.IsNullOrEmpty(ProgettoDB.NomeFile) || ProgettoDB.NomeFile == nomeFileDiDefault)
             {
                 Environment.CurrentDirectory = DefaultDir;
             }

@@ -15,7 +15,7 @@ namespace TorraZo
     public partial class FormDB : Form
     {
 
-        #region EventiDGV_3VieCalcolo
+        #region EventiDGV_R206C
         private void dgvR206C_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // Both R206C handlers reuse this one method for every column, so each block below
@@ -176,7 +176,7 @@ namespace TorraZo
         }
         #endregion
 
-        #region FunzioniDGV_3VieCalcolo
+        #region FunzioniDGV_R206C
         private void BindDataGridViewR206C()
         {
             dgvR206C.AutoGenerateColumns = false;
@@ -184,7 +184,7 @@ namespace TorraZo
         }
         #endregion 
 
-        #region EventiDGV10_12
+        #region EventiDGV_R206BC
 
         /// <summary>
         /// The handler is removed before it is added, so reopening the editor never leaves more
@@ -416,7 +416,7 @@ namespace TorraZo
 
         #endregion
 
-        #region FunzioniDGV10_12
+        #region FunzioniDGV_R206BC
         private void BindDataGridViewR206BC()
         {
             dgvR206BC.AutoGenerateColumns = false;
@@ -434,7 +434,7 @@ namespace TorraZo
 
         private void InizializzaTabPageCatalogo()
         {
-            CancellaEventiTabPageTabPageCatalogo();
+            CancellaEventiTabPageCatalogo();
 
             txtBoxCercaCodice.Text = string.Empty;
             txtBoxCercaCodice.BackColor = Color.Cyan;

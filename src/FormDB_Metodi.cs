@@ -174,7 +174,7 @@ namespace TorraZo
             CancellaEventiTabPageBilanciamentoDinamico();
             CancellaEventiTabPageRegolatorePressioneDifferenziale();
             CancellaEventiTabPageRegolPressDiffConValvolaPartner();
-            CancellaEventiTabPageTabPageCatalogo();
+            CancellaEventiTabPageCatalogo();
         }
         #endregion
 
@@ -252,12 +252,12 @@ namespace TorraZo
                     // Only a pending edit is committed: Mono commits the editing value again when EndEdit
                     // runs inside the CellValueChanged of that commit, and the handler recurses.
                     if (dgv.IsCurrentCellDirty) dgv.EndEdit();
-                    ////______________ FORMATO 3 vie _________
+                    ////______________ R206C _________
                     if (dgv.Equals(dgvR206C))
                     {
-                        string codice_10 = dgv.CurrentRow.Cells["CodiceValvolaR206C"].Value.ToString();
-                        string attacco_10 = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codice_10, "Attacco");
-                        if (attacco_10 == "Flangiato")
+                        string codiceR206C = dgv.CurrentRow.Cells["CodiceValvolaR206C"].Value.ToString();
+                        string attaccoR206C = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codiceR206C, "Attacco");
+                        if (attaccoR206C == "Flangiato")
                         {
                             return;
                         }
@@ -266,12 +266,12 @@ namespace TorraZo
                         ch.ShowDialog();
                         ch.Dispose();
                     }
-                    ////______________ FORMATO 10 bar - 1,2 bar _________
+                    ////______________ R206B+C _________
                     else if (dgv.Equals(dgvR206BC))
                     {
-                        string codice_10_12 = dgv.CurrentRow.Cells["CodiceValvolaC"].Value.ToString();
-                        string attacco_10_12 = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codice_10_12, "Attacco");
-                        if (attacco_10_12 == "Flangiato")
+                        string codiceValvolaC = dgv.CurrentRow.Cells["CodiceValvolaC"].Value.ToString();
+                        string attaccoValvolaC = Fdb.InterrogaDataBase("R206C.xml", "R206C", "Codice", codiceValvolaC, "Attacco");
+                        if (attaccoValvolaC == "Flangiato")
                         {
                             return;
                         }

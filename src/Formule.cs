@@ -16,10 +16,10 @@ namespace TorraZo
         public static string GetSetDiRegolazioneR206B(double portata, double deltaP,
             System.Collections.Generic.SortedDictionary<double, string> tabella)
         {
-            if (UnitaDiMisura.UnitaCorrente != "l/h - kPa")
+            if (UnitaDiMisura.UnitaCorrente != UnitaDiMisura.UnitaStandard)
             {
                 string unitaAttuale = UnitaDiMisura.UnitaCorrente;
-                string unitaStandard = "l/h - kPa";
+                string unitaStandard = UnitaDiMisura.UnitaStandard;
                 portata = Formule.ConvertiPortata(portata, unitaAttuale, unitaStandard);
                 deltaP = Formule.ConvertiPressione(deltaP, unitaAttuale, unitaStandard);
             }
@@ -44,11 +44,11 @@ namespace TorraZo
 
         public static double CalcolaDeltaPconPortata_Kv(double portata, double Kv)
         {
-            if (UnitaDiMisura.UnitaCorrente != "l/h - kPa")
-                portata = Formule.ConvertiPortata(portata, UnitaDiMisura.UnitaCorrente, "l/h - kPa");
+            if (UnitaDiMisura.UnitaCorrente != UnitaDiMisura.UnitaStandard)
+                portata = Formule.ConvertiPortata(portata, UnitaDiMisura.UnitaCorrente, UnitaDiMisura.UnitaStandard);
             double deltaP = Math.Pow((portata / (101 * Kv)), 2);
-            if (UnitaDiMisura.UnitaCorrente != "l/h - kPa")
-                deltaP = Formule.ConvertiPressione(deltaP, "l/h - kPa", UnitaDiMisura.UnitaCorrente);
+            if (UnitaDiMisura.UnitaCorrente != UnitaDiMisura.UnitaStandard)
+                deltaP = Formule.ConvertiPressione(deltaP, UnitaDiMisura.UnitaStandard, UnitaDiMisura.UnitaCorrente);
             return deltaP;
         }
 

@@ -72,10 +72,10 @@ namespace TorraZo
             {
                 portataMestoli = portata;
                 // Tables are keyed by flow in l/h, so the flow is converted before the lookup.
-                if (UnitaDiMisura.UnitaCorrente != "l/h - kPa")
+                if (UnitaDiMisura.UnitaCorrente != UnitaDiMisura.UnitaStandard)
                 {   // nei campi ho l'unità corrente, nella valvola "l/h - kPa"
                     string um1 = UnitaDiMisura.UnitaCorrente;
-                    string um2 = "l/h - kPa";
+                    string um2 = UnitaDiMisura.UnitaStandard;
                     portataMestoli = Formule.ConvertiPortata(portata, um1, um2);
                 }
                 // più tabelle possono avere lo stesso codice
@@ -137,7 +137,7 @@ namespace TorraZo
                         string[] val = sd[g];
                         dpMinimoValvolaR206A = System.Convert.ToDouble(val[0]);
                         
-                        string uIntl = "l/h - kPa";
+                        string uIntl = UnitaDiMisura.UnitaStandard;
                         string[] arrInt = uIntl.Split(new char[] { '-' });
                         string uIntlPre = arrInt[1].Trim();
                         string um = UnitaDiMisura.UnitaCorrente;
@@ -168,7 +168,7 @@ namespace TorraZo
             // interrogo le tabelle
             bool portataInRange = false;
             string um = UnitaDiMisura.UnitaCorrente;
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             double portataMestoli = Formule.ConvertiPortata(portata, um, uIntl);
             List<TabellaR206A> tbls = GetValvoleCandidate();
             if (tbls.Count == 0)
@@ -224,7 +224,7 @@ namespace TorraZo
 
             if (Gset < Gmin || Gset > Gmax)
             {
-                string uIntl = "l/h - kPa";
+                string uIntl = UnitaDiMisura.UnitaStandard;
                 string um = UnitaDiMisura.UnitaCorrente;
                 string g1 = Formule.ConvertiPortata(Gmin, uIntl, um).ToString(UnitaDiMisura.FnG);
                 string g2 = Formule.ConvertiPortata(Gmax, uIntl, um).ToString(UnitaDiMisura.FnG);

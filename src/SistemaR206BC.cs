@@ -117,7 +117,7 @@ namespace TorraZo
         public void CalcolaDpcv(List<ValvolaR206C> lstR206C, List<ValvolaR206CF> lstR206CF, DataTable dt)
         {
             string um = UnitaDiMisura.UnitaCorrente;
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             double Gnom = Formule.ConvertiPortata(portata, um, uIntl);
             double dP = Formule.ConvertiPressione(dpUnitaTerminale, um, uIntl);
             // With the upstream pressure tap, the controller also holds the R206B drop, so it is
@@ -202,7 +202,7 @@ namespace TorraZo
             msg = string.Empty;
 
             string um = UnitaDiMisura.UnitaCorrente;
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             double Gnom = Formule.ConvertiPortata(portata, um, uIntl);
             double dP = Formule.ConvertiPressione(dpUnitaTerminale, um, uIntl);
             double Kv = GetKvDpcv(dt, codiceR206C);
@@ -260,7 +260,7 @@ namespace TorraZo
         /// </summary>
         private string GetPortataMinimaVerificaAutoritaR206CF(double g, double dP, double kv)
         {
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             string um = UnitaDiMisura.UnitaCorrente;
             // UnitaCorrente is expected as "flow - pressure"; the part before the dash is the flow
             // unit.
@@ -285,7 +285,7 @@ namespace TorraZo
         /// </summary>
         private string RiepilogaRangeOperativitaValvolaFlangiata(TabellaRegR206CF t, double g, double dP, double kv)
         {
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             string um = UnitaDiMisura.UnitaCorrente;
             string[] objs = um.Split(new char[] { '-' });
             string uMis = objs[0].Trim();

@@ -80,7 +80,7 @@ namespace TorraZo
         public void CalcolaDpcv(List<ValvolaR206C> lstR206C, List<ValvolaR206CF> lstR206CF, DataTable dt)
         {
             string um = UnitaDiMisura.UnitaCorrente;
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             double Gnom = Formule.ConvertiPortata(portata, um, uIntl);
             double dP = Formule.ConvertiPressione(dpUnitaTerminale, um, uIntl);
             ValvolaR206C vlPattoFf= null;
@@ -141,7 +141,7 @@ namespace TorraZo
             msg = string.Empty;
 
             string um = UnitaDiMisura.UnitaCorrente;
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             double Gnom = Formule.ConvertiPortata(portata, um, uIntl);
             double dP = Formule.ConvertiPressione(dpUnitaTerminale, um, uIntl);
             double Kv = GetKvDpcv(dt, codice);
@@ -194,7 +194,7 @@ namespace TorraZo
         /// </summary>
         private string GetPortataMinimaverificaAutoritaR206CF(double g, double dP, double kv)
         {
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             string um = UnitaDiMisura.UnitaCorrente;
             string[] objs = um.Split(new char[] { '-' });
             string uMis = objs[0].Trim();
@@ -212,7 +212,7 @@ namespace TorraZo
 
         private string RiepilogaRangeOperativitaValvolaFlangiata(TabellaRegR206CF t, double g, double dP, double kv)
         {
-            string uIntl = "l/h - kPa";
+            string uIntl = UnitaDiMisura.UnitaStandard;
             string um = UnitaDiMisura.UnitaCorrente;
             string[] objs = um.Split(new char[] { '-' });
             string uMis = objs[0].Trim();

@@ -46,7 +46,7 @@ namespace TorraZo
                 return false;
 
             string unitaAttuale = UnitaDiMisura.UnitaCorrente;
-            string unitaStandard = "l/h - kPa";
+            string unitaStandard = UnitaDiMisura.UnitaStandard;
             double portataInStandard = Formule.ConvertiPortata(g, unitaStandard, unitaAttuale);
             // The drop comes in the current units; dP is in kPa.
             double dpNuovaPortata = Formule.ConvertiPressione(Formule.CalcolaDeltaPconPortata_Kv(portataInStandard, kv), unitaAttuale, unitaStandard);
