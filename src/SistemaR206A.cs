@@ -61,7 +61,7 @@ namespace TorraZo
         /// </summary>
         public void CalcolaValvolaR206A()
         {
-            double portataMestoli = 0;
+            double portataStandard = 0;
             if (this.Portata == 0)
             {
                 setDiRegolazioneSelezionato = string.Empty;
@@ -70,13 +70,13 @@ namespace TorraZo
             }
             else
             {
-                portataMestoli = portata;
+                portataStandard = portata;
                 // Tables are keyed by flow in l/h, so the flow is converted before the lookup.
                 if (UnitaDiMisura.UnitaCorrente != UnitaDiMisura.UnitaStandard)
                 {   // nei campi ho l'unità corrente, nella valvola "l/h - kPa"
                     string um1 = UnitaDiMisura.UnitaCorrente;
                     string um2 = UnitaDiMisura.UnitaStandard;
-                    portataMestoli = Formule.ConvertiPortata(portata, um1, um2);
+                    portataStandard = Formule.ConvertiPortata(portata, um1, um2);
                 }
                 // più tabelle possono avere lo stesso codice
                 List<TabellaR206A> tbls = GetValvoleCandidate();
@@ -100,14 +100,14 @@ namespace TorraZo
                         SortedDictionary<double, string[]> sd = tbl.sdSet;
                         double[] arr = sd.Keys.ToArray<double>();
                         string range = string.Empty;
-                        if (PortataInRange(arr, portataMestoli, out range))
+                        if (PortataInRange(arr, portataStandard, out range))
                         {
                             IsInRange = true;
                             // The keys are sorted ascending, so the first key at or above the flow
                             // is the smallest row that covers it.
                             foreach (double d in arr)
                             {
-                                if (portataMestoli <= d)
+                                if (portataStandard <= d)
                                 {
                                     tmp[i] = d;
                                     idxVlv[i] = Array.IndexOf(arr, d);
@@ -115,7 +115,7 @@ namespace TorraZo
                                 }
                             }
 
-                        } // if (PortataInRange(arr, portataMestoli, out range))
+                        } // if (PortataInRange(arr, portataStandard, out range))
                     } // for
                     if (IsInRange)
                     {
@@ -169,7 +169,7 @@ namespace TorraZo
             bool portataInRange = false;
             string um = UnitaDiMisura.UnitaCorrente;
             string uIntl = UnitaDiMisura.UnitaStandard;
-            double portataMestoli = Formule.ConvertiPortata(portata, um, uIntl);
+            double portataStandard = Formule.ConvertiPortata(portata, um, uIntl);
             List<TabellaR206A> tbls = GetValvoleCandidate();
             if (tbls.Count == 0)
             {
@@ -189,7 +189,7 @@ namespace TorraZo
                 SortedDictionary<double, string[]> sd = tbl.sdSet;
                 double[] arr = sd.Keys.ToArray<double>();
                 string range = string.Empty;
-                if (!PortataInRange(arr, portataMestoli, out range))
+                if (!PortataInRange(arr, portataStandard, out range))
                 {
                     portataInRange = false;
                     sb.AppendLine(tbl.PseudoCodice + ": " + range);

@@ -113,7 +113,7 @@ namespace TorraZo
         public void CalcolaValvolaR206B()
         {
             if ((DpUnitaTerminale == 0 | portata == 0) | dpSuggerito == string.Empty)
-                CancellaCalcolivalcolaR206B();
+                CancellaCalcoliR206B();
             else
             {
                 // The suggested range covers the terminal unit plus the energy meter's share,
@@ -121,7 +121,7 @@ namespace TorraZo
                 // updated even when the valve result is cleared.
                 dpSuggerito = Formule.CalcolaRangeAutoritaValvolaR206B(DpUnitaTerminale + Fmisuratore * DpMisuratoreEnergia, UnitaDiMisura.FnP);
                 if (dpDaOttenere == 0)
-                    CancellaCalcolivalcolaR206B();
+                    CancellaCalcoliR206B();
                 else
                 {
                     SortedDictionary<double, string> _KvTable = GetKvTable();
@@ -147,7 +147,7 @@ namespace TorraZo
         /// <summary>
         /// Resets only the outputs; the inputs and dpSuggerito keep their values.
         /// </summary>
-        void CancellaCalcolivalcolaR206B()
+        void CancellaCalcoliR206B()
         {
             setDiRegolazioneSelezionato = string.Empty;
             dpValvolaR206B = 0;

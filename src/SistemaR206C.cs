@@ -164,7 +164,7 @@ namespace TorraZo
 
                         foreach (ValvolaR206CF v in lstR206CFCandidate)
                         {
-                            sb.AppendLine(GetPortataMinimaverificaAutoritaR206CF(Gnom, dP, Kv));
+                            sb.AppendLine(GetPortataMinimaVerificaAutoritaR206CF(Gnom, dP, Kv));
                             sb.AppendLine();
                             foreach (TabellaRegR206CF t in v.TabelleDiRegR206CF)
                             {
@@ -192,7 +192,7 @@ namespace TorraZo
         /// <summary>
         /// G = 124·Kv·√(1.5·dP). For example, Kv 5 and dP 10 kPa give 124·5·√15 ≈ 2401 l/h.
         /// </summary>
-        private string GetPortataMinimaverificaAutoritaR206CF(double g, double dP, double kv)
+        private string GetPortataMinimaVerificaAutoritaR206CF(double g, double dP, double kv)
         {
             string uIntl = UnitaDiMisura.UnitaStandard;
             string um = UnitaDiMisura.UnitaCorrente;
