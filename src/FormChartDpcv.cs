@@ -225,7 +225,7 @@ namespace TorraZo
                         ClickToolTip.RemoveAll();
                         ClickToolTip.Dispose();
                         ClickToolTip = new ToolTip();
-                        ClickToolTip.Show(testoY + "\n" + testoX, (IWin32Window)GraficoDpcv, loc);
+                        ClickToolTip.Show(testoY + "\n" + testoX, GraficoDpcv, loc);
                     }
                 }
             }
