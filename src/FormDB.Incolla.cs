@@ -155,14 +155,14 @@ namespace TorraZo
             }
             else if (dgv.Equals(dgvR206BC))
             {
-                AddRowToSistemaConDueValvolaDiBilanciamento(dgv, ind);
+                AddRowToSistemaConDueValvoleDiBilanciamento(dgv, ind);
             }
         }
 
         /// <summary>
         /// Duplica la riga selezionata dal datagrid e lo aggiungi alla fine del datagridview
         /// </summary>
-        private void AddRowToSistemaConDueValvolaDiBilanciamento(DataGridView dgv, int idx)
+        private void AddRowToSistemaConDueValvoleDiBilanciamento(DataGridView dgv, int idx)
         {
             DataTable dtComboBoxR206B = dtR206B; string colonnaCombo_CodiceValvolaR206B = "SizeR206B";
             string colonnaCombo_SistemaR206B = "DescrizioneR206BsistemaBC";
