@@ -162,28 +162,25 @@ namespace TorraZo
             // because CopyToDataTable rejects an empty sequence.
             double Kv = GetKvDpcv(dt, codiceR206C);
             // A threaded valve takes precedence over a flanged one. When both lists are empty, the
-            // setting and the regulated drop keep their previous values.
+            // setting and the regulated drop keep their previous values. Curve values are in kPa, so
+            // the regulated drop is moved into the current units as it is taken.
             if (vlPattoFf != null)
             {
                 CurvaDpcv curvaDpcv = vlPattoFf.GetSetDiRegolazione(Gnom, dP, Kv);
                 setDiRegolazioneSelezionatoR206C = curvaDpcv.Set;
-                dpRegolazioneR206C = curvaDpcv.DpRegolato;
+                dpRegolazioneR206C = Formule.ConvertiPressione(curvaDpcv.DpRegolato, uIntl, um);
                 PseudoCodice = vlPattoFf.PseudoCodice;
             }
             else if (vlR206Cf != null)
             {
                 CurvaDpcv curvaDpcv = vlR206Cf.GetSetDiRegolazione(Gnom, dP, Kv);
                 setDiRegolazioneSelezionatoR206C = curvaDpcv.Set;
-                dpRegolazioneR206C = curvaDpcv.DpRegolato;
+                dpRegolazioneR206C = Formule.ConvertiPressione(curvaDpcv.DpRegolato, uIntl, um);
             }
             
             // The body drop is computed even when no valve was chosen, from portata in the current
             // units and the Kv of the table.
             dpValvolaR206C = Formule.CalcolaDeltaPconPortata_Kv(portata, Kv);
-            // Curve values are in kPa, so this puts the regulated drop back into the current
-            // units. A kept previous value is already in them.
-            if (vlPattoFf != null || vlR206Cf != null)
-                dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
         }
 
 

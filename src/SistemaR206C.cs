@@ -110,24 +110,22 @@ namespace TorraZo
             // Throws if the table has no row for this code, or if its Kv text is not an
             // invariant-culture number.
             double Kv = GetKvDpcv(dt, codice);
+            // Curve values are in kPa, so the regulated drop is moved into the current units as it
+            // is taken; a kept previous value is already in them.
             if (vlPattoFf != null)
             {
                 CurvaDpcv curvaDpcv = vlPattoFf.GetSetDiRegolazione(Gnom, dP, Kv);
                 setDiRegolazioneSelezionato = curvaDpcv.Set;
-                dpRegolazioneR206C = curvaDpcv.DpRegolato;
+                dpRegolazioneR206C = Formule.ConvertiPressione(curvaDpcv.DpRegolato, uIntl, um);
                 PseudoCodice = vlPattoFf.PseudoCodice;
             }
             else if (vlR206Cf != null)
             {
                 CurvaDpcv curvaDpcv = vlR206Cf.GetSetDiRegolazione(Gnom, dP, Kv);
                 setDiRegolazioneSelezionato = curvaDpcv.Set;
-                dpRegolazioneR206C = curvaDpcv.DpRegolato;
+                dpRegolazioneR206C = Formule.ConvertiPressione(curvaDpcv.DpRegolato, uIntl, um);
             }
             dpValvolaR206C = Formule.CalcolaDeltaPconPortata_Kv(portata, Kv);
-            // Converted before summing, so the body drop and the regulated drop share the current
-            // units. A kept previous value is already in them.
-            if (vlPattoFf != null || vlR206Cf != null)
-                dpRegolazioneR206C = Formule.ConvertiPressione(dpRegolazioneR206C, uIntl, um);
             double dpDpcv = dpValvolaR206C + dpRegolazioneR206C;
             // True: the controller holds the terminal drop, so only the meter drop is added.
             hMinPompa = CalcolaHminPompa(dpDpcv, true);
